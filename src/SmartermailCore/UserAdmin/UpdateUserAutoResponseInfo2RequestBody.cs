@@ -1,0 +1,50 @@
+namespace SmartermailCore.UserAdmin {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class UpdateUserAutoResponseInfo2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string AuthUserName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string AuthPassword;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string EmailAddress;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public bool Enabled;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string Subject;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string Body;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public System.DateTime StartDateUTC;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public System.DateTime EndDateUTC;
+        
+        public UpdateUserAutoResponseInfo2RequestBody() {
+        }
+        
+        public UpdateUserAutoResponseInfo2RequestBody(string AuthUserName, string AuthPassword, string EmailAddress, bool Enabled, string Subject, string Body, System.DateTime StartDateUTC, System.DateTime EndDateUTC) {
+            this.AuthUserName = AuthUserName;
+            this.AuthPassword = AuthPassword;
+            this.EmailAddress = EmailAddress;
+            this.Enabled = Enabled;
+            this.Subject = Subject;
+            this.Body = Body;
+            this.StartDateUTC = StartDateUTC;
+            this.EndDateUTC = EndDateUTC;
+        }
+    }
+}
