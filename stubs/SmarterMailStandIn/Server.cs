@@ -1,0 +1,84 @@
+// Stand-in for the SmarterMail server's web services, not the server: HTTPS on loopback with a
+// self-signed certificate made at start, POST /Services/svcXxx.asmx in SOAP 1.1 and 1.2, each call
+// dispatched by its Action to the service class that implements the library's own svcXxxSoap interface.
+using System.Net;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.Xml;
+
+namespace SmarterMailStandIn;
+
+public static class Server
+{
+    public static WebApplication Build(string[] args)
+    {
+        var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
+        var settings = builder.Configuration.GetSection("StandIn");
+        var certificate = MakeCertificate();
+        builder.WebHost.ConfigureKestrel(o => o.Listen(IPAddress.Loopback, settings.GetValue<int>("Port"), l => l.UseHttps(certificate)));
+        var app = builder.Build();
+        var model = new Model(settings["AdminUser"], settings["AdminPassword"]);
+        var services = new Dictionary<string, (Type Contract, object Service)>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["svcVirusAdmin"] = (typeof(SmartermailCore.VirusAdmin.svcVirusAdminSoap), new VirusAdminService(model)),
+        };
+        app.MapPost("/Services/{name}.asmx", async (string name, HttpContext context) =>
+        {
+            if (!services.TryGetValue(name, out var service))
+                return Results.NotFound();
+            var buffer = new MemoryStream();
+            await context.Request.Body.CopyToAsync(buffer);
+            var reply = await Dispatch(service.Contract, service.Service, model, context.Request, buffer.ToArray());
+            return reply == null ? Results.BadRequest() : Results.Bytes(reply, context.Request.ContentType);
+        });
+        return app;
+    }
+
+    static async Task<byte[]> Dispatch(Type contract, object service, Model model, HttpRequest request, byte[] body)
+    {
+        var contentType = request.ContentType ?? "";
+        var soap12 = contentType.StartsWith("application/soap+xml");
+        var version = soap12 ? MessageVersion.CreateVersion(EnvelopeVersion.Soap12, AddressingVersion.None) : MessageVersion.Soap11;
+        var action = soap12
+            ? contentType.Split(';').Select(p => p.Trim()).FirstOrDefault(p => p.StartsWith("action="))?.Substring(7)
+            : request.Headers["SOAPAction"].ToString();
+        action = action?.Trim('"');
+        var methods = contract.GetMethods().Where(m => m.GetCustomAttribute<OperationContractAttribute>()?.Action == action).ToList();
+        var method = methods.FirstOrDefault(m => !typeof(Task).IsAssignableFrom(m.ReturnType)) ?? methods.FirstOrDefault();
+        if (method == null)
+            return null;
+        var requestType = method.GetParameters()[0].ParameterType;
+        var message = Message.CreateMessage(XmlDictionaryReader.CreateTextReader(body, XmlDictionaryReaderQuotas.Max), int.MaxValue, version);
+        var typedRequest = TypedMessageConverter.Create(requestType, action, "http://tempuri.org/").FromMessage(message);
+        object result;
+        lock (model)
+            result = method.Invoke(service, new[] { typedRequest });
+        if (result is Task task)
+        {
+            await task;
+            result = task.GetType().GetProperty("Result").GetValue(task);
+        }
+        var reply = TypedMessageConverter.Create(result.GetType(), action + "Response", "http://tempuri.org/").ToMessage(result, version);
+        reply.Headers.Action = null;
+        var output = new MemoryStream();
+        using (var writer = XmlDictionaryWriter.CreateTextWriter(output))
+            reply.WriteMessage(writer);
+        return output.ToArray();
+    }
+
+    static X509Certificate2 MakeCertificate()
+    {
+        using var key = RSA.Create(2048);
+        var certificateRequest = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        var names = new SubjectAlternativeNameBuilder();
+        names.AddDnsName("localhost");
+        names.AddIpAddress(IPAddress.Loopback);
+        certificateRequest.CertificateExtensions.Add(names.Build());
+        using var certificate = certificateRequest.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+        return X509CertificateLoader.LoadPkcs12(certificate.Export(X509ContentType.Pfx), null);
+    }
+}
