@@ -1,11 +1,41 @@
 // Stand-in for the SmarterMail server's data, not the server: one in-memory model that every
-// stand-in service reads and changes.
+// stand-in service reads and changes. A refused call throws Refused, which Run turns into a
+// normal reply with Result=false, a non-zero ResultCode and the Message.
+using System.Reflection;
+
 namespace SmarterMailStandIn;
+
+public class Refused : Exception
+{
+    public Refused(string message) : base(message)
+    {
+    }
+}
+
+public class User
+{
+    public string Password;
+    public Dictionary<string, string> Settings = new(StringComparer.OrdinalIgnoreCase);
+    public List<DateTime> Logins = new();
+}
+
+public class Domain
+{
+    public Dictionary<string, string> Settings = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, User> Users = new(StringComparer.OrdinalIgnoreCase);
+    public List<string> Aliases = new();
+    public Dictionary<string, object> Lists = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, (string Selector, int KeySize, string PublicKey)> Keys = new();
+}
 
 public class Model
 {
     public Dictionary<string, string> Admins = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, object> Settings = new();
+    public Dictionary<string, string> DomainDefaults = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, Domain> Domains = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<int, (string TargetAddress, string[] Domains)> ForwardingBlocks = new();
+    public int NextId = 1;
 
     public Model(string adminUser, string adminPassword)
     {
@@ -24,5 +54,71 @@ public class Model
         result.ResultCode = error == null ? 0 : 1;
         result.Message = error;
         return result;
+    }
+
+    // Checks the admin credentials, then lets the work fill the result or refuse the call.
+    public T Run<T>(string user, string password, Action<T> work) where T : new()
+    {
+        var result = Result<T>(null);
+        try
+        {
+            var error = CheckAdmin(user, password);
+            if (error != null)
+                throw new Refused(error);
+            work(result);
+            return result;
+        }
+        catch (Refused refused)
+        {
+            return Result<T>(refused.Message);
+        }
+    }
+
+    public static string Required(string value, string what)
+    {
+        return string.IsNullOrWhiteSpace(value) ? throw new Refused($"The {what} is empty") : value;
+    }
+
+    public static V Find<V>(Dictionary<string, V> items, string name, string what)
+    {
+        return items.TryGetValue(Required(name, what), out var item) ? item : throw new Refused($"Unknown {what} '{name}'");
+    }
+
+    public Domain Domain(string name) => Find(Domains, name, "domain");
+
+    // Stores the public fields of a request body (but the credentials and the skipped ones) as settings.
+    public static void Store(Dictionary<string, string> settings, object body, params string[] skip)
+    {
+        foreach (var field in body.GetType().GetFields())
+            if (!field.Name.StartsWith("Auth") && !skip.Contains(field.Name) && field.GetValue(body) is { } value && !value.GetType().IsArray)
+                settings[field.Name] = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    // Sets each property of a result that a setting of the same name holds.
+    public static T Fill<T>(T result, Dictionary<string, string> settings)
+    {
+        foreach (var property in typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            if (settings.TryGetValue(property.Name, out var value) && property.CanWrite)
+                property.SetValue(result, property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, value)
+                    : Convert.ChangeType(value, property.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
+        return result;
+    }
+
+    public static void SetPairs(Dictionary<string, string> settings, IEnumerable<string> pairs)
+    {
+        foreach (var pair in pairs ?? throw new Refused("No settings given"))
+        {
+            var parts = pair.Split('=', 2);
+            if (parts.Length != 2 || parts[0].Trim() == "")
+                throw new Refused($"'{pair}' is not a key=value setting");
+            settings[parts[0].Trim()] = parts[1];
+        }
+    }
+
+    public static T Pairs<T>(Dictionary<string, string> settings, IEnumerable<string> keys) where T : List<string>, new()
+    {
+        var pairs = new T();
+        pairs.AddRange((keys ?? settings.Keys).Where(settings.ContainsKey).Select(k => $"{k}={settings[k]}"));
+        return pairs;
     }
 }

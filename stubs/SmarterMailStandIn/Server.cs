@@ -24,6 +24,7 @@ public static class Server
         var model = new Model(settings["AdminUser"], settings["AdminPassword"]);
         var services = new Dictionary<string, (Type Contract, object Service)>(StringComparer.OrdinalIgnoreCase)
         {
+            ["svcDomainAdmin"] = (typeof(SmartermailCore.DomainAdmin.svcDomainAdminSoap), new DomainAdminService(model)),
             ["svcVirusAdmin"] = (typeof(SmartermailCore.VirusAdmin.svcVirusAdminSoap), new VirusAdminService(model)),
         };
         app.MapPost("/Services/{name}.asmx", async (string name, HttpContext context) =>
