@@ -16,7 +16,10 @@ public class User
 {
     public string Password;
     public Dictionary<string, string> Settings = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, string> AutoResponse = new(StringComparer.OrdinalIgnoreCase);
     public List<DateTime> Logins = new();
+    public bool ActiveSync;
+    public Dictionary<string, (string Url, string Name, string Folder)> Feeds = new();
 }
 
 public class Domain
@@ -26,6 +29,7 @@ public class Domain
     public List<string> Aliases = new();
     public Dictionary<string, object> Lists = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, (string Selector, int KeySize, string PublicKey)> Keys = new();
+    public Dictionary<long, (string Name, string[] UserNames)> Groups = new();
 }
 
 public class Model
@@ -35,6 +39,7 @@ public class Model
     public Dictionary<string, string> DomainDefaults = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, Domain> Domains = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<int, (string TargetAddress, string[] Domains)> ForwardingBlocks = new();
+    public Dictionary<string, string> Migrations = new();
     public int NextId = 1;
 
     public Model(string adminUser, string adminPassword)
@@ -56,15 +61,12 @@ public class Model
         return result;
     }
 
-    // Checks the admin credentials, then lets the work fill the result or refuse the call.
-    public T Run<T>(string user, string password, Action<T> work) where T : new()
+    // Lets the work fill the result or refuse the call.
+    public static T Run<T>(Action<T> work) where T : new()
     {
         var result = Result<T>(null);
         try
         {
-            var error = CheckAdmin(user, password);
-            if (error != null)
-                throw new Refused(error);
             work(result);
             return result;
         }
@@ -73,6 +75,13 @@ public class Model
             return Result<T>(refused.Message);
         }
     }
+
+    public T Run<T>(string user, string password, Action<T> work) where T : new() => Run<T>(result =>
+    {
+        if (CheckAdmin(user, password) is { } error)
+            throw new Refused(error);
+        work(result);
+    });
 
     public static string Required(string value, string what)
     {
@@ -85,6 +94,12 @@ public class Model
     }
 
     public Domain Domain(string name) => Find(Domains, name, "domain");
+
+    public User User(string emailAddress)
+    {
+        var parts = Required(emailAddress, "email address").Split('@');
+        return parts.Length == 2 ? Find(Domain(parts[1]).Users, parts[0], "user") : throw new Refused($"'{emailAddress}' is not an email address");
+    }
 
     // Stores the public fields of a request body (but the credentials and the skipped ones) as settings.
     public static void Store(Dictionary<string, string> settings, object body, params string[] skip)

@@ -112,11 +112,15 @@ public class DomainAdminTests
     public void ListsUsersAndPrimaryAdmin()
     {
         AddDomain(client, user, password, "d4.example");
-        Assert.Equal(["admin"], client.GetDomainUsers(user, password, "d4.example").Users);
         var withNames = client.GetAllDomainUsersWithProperties(user, password, "d4.example", new ArrayOfString { "FirstName" }).Users.Single();
         Assert.Equal(("admin", "FirstName=Ada"), (withNames.Name, withNames.Properties.Single()));
         Assert.Equal("admin", client.GetPrimaryDomainAdmin(user, password, "d4.example").PrimaryDomainAdmin);
         Assert.False(client.SetPrimaryDomainAdmin(user, password, "d4.example", "nobody").Result);
+        var users = new UserAdmin.svcUserAdminSoapClient(UserAdmin.svcUserAdminSoapClient.EndpointConfiguration.svcUserAdminSoap, standIn.Address("svcUserAdmin"));
+        standIn.Trust(users, users.ClientCredentials).AddUser(user, password, "second", "pw", "d4.example", "Sec", "Ond", true);
+        Assert.True(client.SetPrimaryDomainAdmin(user, password, "d4.example", "second").Result);
+        Assert.Equal("second", client.GetPrimaryDomainAdmin(user, password, "d4.example").PrimaryDomainAdmin);
+        Assert.Equal(["admin", "second"], client.GetDomainUsers(user, password, "d4.example").Users);
         Assert.True(client.GetAllDomainAliases(user, password).Result);
         Assert.True(client.GetAllDomainAliasesWithProperties(user, password, new ArrayOfString { "DomainName" }).Result);
     }

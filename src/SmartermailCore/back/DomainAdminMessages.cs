@@ -9,13 +9,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.AddDomainRequestBody Body;
-        
-        public AddDomainRequest() {
-        }
-        
-        public AddDomainRequest(SmartermailCore.DomainAdmin.AddDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -104,39 +97,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=26)]
         public string ListCommandAddress;
-        
-        public AddDomainRequestBody() {
-        }
-        
-        public AddDomainRequestBody(string AuthUserName, string AuthPassword, string DomainName, string Path, string PrimaryDomainAdminUserName, string PrimaryDomainAdminPassword, string PrimaryDomainAdminFirstName, string PrimaryDomainAdminLastName, string IP, int ImapPort, int PopPort, int SmtpPort, int MaxAliases, long MaxDomainSizeInMB, int MaxDomainUsers, int MaxMailboxSizeInMB, int MaxMessageSize, int MaxRecipients, int MaxDomainAliases, int MaxLists, bool ShowDomainAliasMenu, bool ShowContentFilteringMenu, bool ShowSpamMenu, bool ShowStatsMenu, bool RequireSmtpAuthentication, bool ShowListMenu, string ListCommandAddress) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.Path = Path;
-            this.PrimaryDomainAdminUserName = PrimaryDomainAdminUserName;
-            this.PrimaryDomainAdminPassword = PrimaryDomainAdminPassword;
-            this.PrimaryDomainAdminFirstName = PrimaryDomainAdminFirstName;
-            this.PrimaryDomainAdminLastName = PrimaryDomainAdminLastName;
-            this.IP = IP;
-            this.ImapPort = ImapPort;
-            this.PopPort = PopPort;
-            this.SmtpPort = SmtpPort;
-            this.MaxAliases = MaxAliases;
-            this.MaxDomainSizeInMB = MaxDomainSizeInMB;
-            this.MaxDomainUsers = MaxDomainUsers;
-            this.MaxMailboxSizeInMB = MaxMailboxSizeInMB;
-            this.MaxMessageSize = MaxMessageSize;
-            this.MaxRecipients = MaxRecipients;
-            this.MaxDomainAliases = MaxDomainAliases;
-            this.MaxLists = MaxLists;
-            this.ShowDomainAliasMenu = ShowDomainAliasMenu;
-            this.ShowContentFilteringMenu = ShowContentFilteringMenu;
-            this.ShowSpamMenu = ShowSpamMenu;
-            this.ShowStatsMenu = ShowStatsMenu;
-            this.RequireSmtpAuthentication = RequireSmtpAuthentication;
-            this.ShowListMenu = ShowListMenu;
-            this.ListCommandAddress = ListCommandAddress;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -181,13 +141,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDomainEx", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.AddDomainExRequestBody Body;
-        
-        public AddDomainExRequest() {
-        }
-        
-        public AddDomainExRequest(SmartermailCore.DomainAdmin.AddDomainExRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -222,21 +175,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
         public string IP;
-        
-        public AddDomainExRequestBody() {
-        }
-        
-        public AddDomainExRequestBody(string AuthUserName, string AuthPassword, string DomainName, string Path, string PrimaryDomainAdminUserName, string PrimaryDomainAdminPassword, string PrimaryDomainAdminFirstName, string PrimaryDomainAdminLastName, string IP) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.Path = Path;
-            this.PrimaryDomainAdminUserName = PrimaryDomainAdminUserName;
-            this.PrimaryDomainAdminPassword = PrimaryDomainAdminPassword;
-            this.PrimaryDomainAdminFirstName = PrimaryDomainAdminFirstName;
-            this.PrimaryDomainAdminLastName = PrimaryDomainAdminLastName;
-            this.IP = IP;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -281,13 +219,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDomainNameAndPath", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.UpdateDomainNameAndPathRequestBody Body;
-        
-        public UpdateDomainNameAndPathRequest() {
-        }
-        
-        public UpdateDomainNameAndPathRequest(SmartermailCore.DomainAdmin.UpdateDomainNameAndPathRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -310,17 +241,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string NewDomainPath;
-        
-        public UpdateDomainNameAndPathRequestBody() {
-        }
-        
-        public UpdateDomainNameAndPathRequestBody(string AuthUserName, string AuthPassword, string OldDomainName, string NewDomainName, string NewDomainPath) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.OldDomainName = OldDomainName;
-            this.NewDomainName = NewDomainName;
-            this.NewDomainPath = NewDomainPath;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -365,13 +285,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateDomainKeysCert", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GenerateDomainKeysCertRequestBody Body;
-        
-        public GenerateDomainKeysCertRequest() {
-        }
-        
-        public GenerateDomainKeysCertRequest(SmartermailCore.DomainAdmin.GenerateDomainKeysCertRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -394,17 +307,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string selector;
-        
-        public GenerateDomainKeysCertRequestBody() {
-        }
-        
-        public GenerateDomainKeysCertRequestBody(string AuthUserName, string AuthPassword, string DomainName, int KeySize, string selector) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.KeySize = KeySize;
-            this.selector = selector;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -449,13 +351,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateDKIMCert", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GenerateDKIMCertRequestBody Body;
-        
-        public GenerateDKIMCertRequest() {
-        }
-        
-        public GenerateDKIMCertRequest(SmartermailCore.DomainAdmin.GenerateDKIMCertRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -478,17 +373,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string selector;
-        
-        public GenerateDKIMCertRequestBody() {
-        }
-        
-        public GenerateDKIMCertRequestBody(string AuthUserName, string AuthPassword, string DomainName, int KeySize, string selector) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.KeySize = KeySize;
-            this.selector = selector;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -533,13 +417,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainKeysCert", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainKeysCertRequestBody Body;
-        
-        public GetDomainKeysCertRequest() {
-        }
-        
-        public GetDomainKeysCertRequest(SmartermailCore.DomainAdmin.GetDomainKeysCertRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -556,15 +433,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string DomainName;
-        
-        public GetDomainKeysCertRequestBody() {
-        }
-        
-        public GetDomainKeysCertRequestBody(string AuthUserName, string AuthPassword, string DomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -609,13 +477,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDKIMCert", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDKIMCertRequestBody Body;
-        
-        public GetDKIMCertRequest() {
-        }
-        
-        public GetDKIMCertRequest(SmartermailCore.DomainAdmin.GetDKIMCertRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -632,15 +493,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string DomainName;
-        
-        public GetDKIMCertRequestBody() {
-        }
-        
-        public GetDKIMCertRequestBody(string AuthUserName, string AuthPassword, string DomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -685,13 +537,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="RenameDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.RenameDomainRequestBody Body;
-        
-        public RenameDomainRequest() {
-        }
-        
-        public RenameDomainRequest(SmartermailCore.DomainAdmin.RenameDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -711,16 +556,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string NewDomainName;
-        
-        public RenameDomainRequestBody() {
-        }
-        
-        public RenameDomainRequestBody(string AuthUserName, string AuthPassword, string OldDomainName, string NewDomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.OldDomainName = OldDomainName;
-            this.NewDomainName = NewDomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -765,13 +600,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="ReloadDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.ReloadDomainRequestBody Body;
-        
-        public ReloadDomainRequest() {
-        }
-        
-        public ReloadDomainRequest(SmartermailCore.DomainAdmin.ReloadDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -788,15 +616,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string DomainName;
-        
-        public ReloadDomainRequestBody() {
-        }
-        
-        public ReloadDomainRequestBody(string AuthUserName, string AuthPassword, string DomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -841,13 +660,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.UpdateDomainRequestBody Body;
-        
-        public UpdateDomainRequest() {
-        }
-        
-        public UpdateDomainRequest(SmartermailCore.DomainAdmin.UpdateDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -921,34 +733,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=21)]
         public string ListCommandAddress;
-        
-        public UpdateDomainRequestBody() {
-        }
-        
-        public UpdateDomainRequestBody(string AuthUserName, string AuthPassword, string DomainName, string ServerIP, int ImapPort, int PopPort, int SmtpPort, int MaxAliases, long MaxDomainSizeInMB, int MaxDomainUsers, int MaxMailboxSizeInMB, int MaxMessageSize, int MaxRecipients, int MaxDomainAliases, int MaxLists, bool ShowDomainAliasMenu, bool ShowContentFilteringMenu, bool ShowSpamMenu, bool ShowStatsMenu, bool RequireSmtpAuthentication, bool ShowListMenu, string ListCommandAddress) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.ServerIP = ServerIP;
-            this.ImapPort = ImapPort;
-            this.PopPort = PopPort;
-            this.SmtpPort = SmtpPort;
-            this.MaxAliases = MaxAliases;
-            this.MaxDomainSizeInMB = MaxDomainSizeInMB;
-            this.MaxDomainUsers = MaxDomainUsers;
-            this.MaxMailboxSizeInMB = MaxMailboxSizeInMB;
-            this.MaxMessageSize = MaxMessageSize;
-            this.MaxRecipients = MaxRecipients;
-            this.MaxDomainAliases = MaxDomainAliases;
-            this.MaxLists = MaxLists;
-            this.ShowDomainAliasMenu = ShowDomainAliasMenu;
-            this.ShowContentFilteringMenu = ShowContentFilteringMenu;
-            this.ShowSpamMenu = ShowSpamMenu;
-            this.ShowStatsMenu = ShowStatsMenu;
-            this.RequireSmtpAuthentication = RequireSmtpAuthentication;
-            this.ShowListMenu = ShowListMenu;
-            this.ListCommandAddress = ListCommandAddress;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -993,13 +777,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRequestedDomainDefaults", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetRequestedDomainDefaultsRequestBody Body;
-        
-        public GetRequestedDomainDefaultsRequest() {
-        }
-        
-        public GetRequestedDomainDefaultsRequest(SmartermailCore.DomainAdmin.GetRequestedDomainDefaultsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1016,15 +793,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.DomainAdmin.ArrayOfString requestedSettings;
-        
-        public GetRequestedDomainDefaultsRequestBody() {
-        }
-        
-        public GetRequestedDomainDefaultsRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.DomainAdmin.ArrayOfString requestedSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.requestedSettings = requestedSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1069,13 +837,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRequestedDomainSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetRequestedDomainSettingsRequestBody Body;
-        
-        public GetRequestedDomainSettingsRequest() {
-        }
-        
-        public GetRequestedDomainSettingsRequest(SmartermailCore.DomainAdmin.GetRequestedDomainSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1095,16 +856,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public SmartermailCore.DomainAdmin.ArrayOfString requestedSettings;
-        
-        public GetRequestedDomainSettingsRequestBody() {
-        }
-        
-        public GetRequestedDomainSettingsRequestBody(string AuthUserName, string AuthPassword, string DomainName, SmartermailCore.DomainAdmin.ArrayOfString requestedSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.requestedSettings = requestedSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1149,13 +900,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetRequestedDomainDefaults", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.SetRequestedDomainDefaultsRequestBody Body;
-        
-        public SetRequestedDomainDefaultsRequest() {
-        }
-        
-        public SetRequestedDomainDefaultsRequest(SmartermailCore.DomainAdmin.SetRequestedDomainDefaultsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1172,15 +916,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.DomainAdmin.ArrayOfString newSettings;
-        
-        public SetRequestedDomainDefaultsRequestBody() {
-        }
-        
-        public SetRequestedDomainDefaultsRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.DomainAdmin.ArrayOfString newSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.newSettings = newSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1225,13 +960,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetRequestedDomainSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.SetRequestedDomainSettingsRequestBody Body;
-        
-        public SetRequestedDomainSettingsRequest() {
-        }
-        
-        public SetRequestedDomainSettingsRequest(SmartermailCore.DomainAdmin.SetRequestedDomainSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1251,16 +979,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public SmartermailCore.DomainAdmin.ArrayOfString newSettings;
-        
-        public SetRequestedDomainSettingsRequestBody() {
-        }
-        
-        public SetRequestedDomainSettingsRequestBody(string AuthUserName, string AuthPassword, string DomainName, SmartermailCore.DomainAdmin.ArrayOfString newSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.newSettings = newSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1305,13 +1023,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.DeleteDomainRequestBody Body;
-        
-        public DeleteDomainRequest() {
-        }
-        
-        public DeleteDomainRequest(SmartermailCore.DomainAdmin.DeleteDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1331,16 +1042,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public bool DeleteFiles;
-        
-        public DeleteDomainRequestBody() {
-        }
-        
-        public DeleteDomainRequestBody(string AuthUserName, string AuthPassword, string DomainName, bool DeleteFiles) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.DeleteFiles = DeleteFiles;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1385,13 +1086,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllDomainsWithProperties", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetAllDomainsWithPropertiesRequestBody Body;
-        
-        public GetAllDomainsWithPropertiesRequest() {
-        }
-        
-        public GetAllDomainsWithPropertiesRequest(SmartermailCore.DomainAdmin.GetAllDomainsWithPropertiesRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1408,15 +1102,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.DomainAdmin.ArrayOfString PropertyKeys;
-        
-        public GetAllDomainsWithPropertiesRequestBody() {
-        }
-        
-        public GetAllDomainsWithPropertiesRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.DomainAdmin.ArrayOfString PropertyKeys) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.PropertyKeys = PropertyKeys;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1461,13 +1146,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllDomains", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetAllDomainsRequestBody Body;
-        
-        public GetAllDomainsRequest() {
-        }
-        
-        public GetAllDomainsRequest(SmartermailCore.DomainAdmin.GetAllDomainsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1481,14 +1159,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string AuthPassword;
-        
-        public GetAllDomainsRequestBody() {
-        }
-        
-        public GetAllDomainsRequestBody(string AuthUserName, string AuthPassword) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1533,13 +1203,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainCounts", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainCountsRequestBody Body;
-        
-        public GetDomainCountsRequest() {
-        }
-        
-        public GetDomainCountsRequest(SmartermailCore.DomainAdmin.GetDomainCountsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1556,15 +1219,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string DomainName;
-        
-        public GetDomainCountsRequestBody() {
-        }
-        
-        public GetDomainCountsRequestBody(string AuthUserName, string AuthPassword, string DomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1609,13 +1263,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllDomainAliasesWithProperties", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetAllDomainAliasesWithPropertiesRequestBody Body;
-        
-        public GetAllDomainAliasesWithPropertiesRequest() {
-        }
-        
-        public GetAllDomainAliasesWithPropertiesRequest(SmartermailCore.DomainAdmin.GetAllDomainAliasesWithPropertiesRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1632,15 +1279,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.DomainAdmin.ArrayOfString PropertyKeys;
-        
-        public GetAllDomainAliasesWithPropertiesRequestBody() {
-        }
-        
-        public GetAllDomainAliasesWithPropertiesRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.DomainAdmin.ArrayOfString PropertyKeys) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.PropertyKeys = PropertyKeys;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1685,13 +1323,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllDomainAliases", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetAllDomainAliasesRequestBody Body;
-        
-        public GetAllDomainAliasesRequest() {
-        }
-        
-        public GetAllDomainAliasesRequest(SmartermailCore.DomainAdmin.GetAllDomainAliasesRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1705,14 +1336,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string AuthPassword;
-        
-        public GetAllDomainAliasesRequestBody() {
-        }
-        
-        public GetAllDomainAliasesRequestBody(string AuthUserName, string AuthPassword) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1757,13 +1380,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllDomainUsersWithProperties", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetAllDomainUsersWithPropertiesRequestBody Body;
-        
-        public GetAllDomainUsersWithPropertiesRequest() {
-        }
-        
-        public GetAllDomainUsersWithPropertiesRequest(SmartermailCore.DomainAdmin.GetAllDomainUsersWithPropertiesRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1783,16 +1399,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public SmartermailCore.DomainAdmin.ArrayOfString PropertyKeys;
-        
-        public GetAllDomainUsersWithPropertiesRequestBody() {
-        }
-        
-        public GetAllDomainUsersWithPropertiesRequestBody(string AuthUserName, string AuthPassword, string DomainName, SmartermailCore.DomainAdmin.ArrayOfString PropertyKeys) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.PropertyKeys = PropertyKeys;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1837,13 +1443,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainUsers", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainUsersRequestBody Body;
-        
-        public GetDomainUsersRequest() {
-        }
-        
-        public GetDomainUsersRequest(SmartermailCore.DomainAdmin.GetDomainUsersRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1860,15 +1459,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string DomainName;
-        
-        public GetDomainUsersRequestBody() {
-        }
-        
-        public GetDomainUsersRequestBody(string AuthUserName, string AuthPassword, string DomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1913,13 +1503,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainStatistics", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainStatisticsRequestBody Body;
-        
-        public GetDomainStatisticsRequest() {
-        }
-        
-        public GetDomainStatisticsRequest(SmartermailCore.DomainAdmin.GetDomainStatisticsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1942,17 +1525,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
         public System.DateTime EndDate;
-        
-        public GetDomainStatisticsRequestBody() {
-        }
-        
-        public GetDomainStatisticsRequestBody(string AuthUserName, string AuthPassword, string DomainName, System.DateTime StartDate, System.DateTime EndDate) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.StartDate = StartDate;
-            this.EndDate = EndDate;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1997,13 +1569,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAllDomainStatistics", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetAllDomainStatisticsRequestBody Body;
-        
-        public GetAllDomainStatisticsRequest() {
-        }
-        
-        public GetAllDomainStatisticsRequest(SmartermailCore.DomainAdmin.GetAllDomainStatisticsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2023,16 +1588,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public System.DateTime EndDate;
-        
-        public GetAllDomainStatisticsRequestBody() {
-        }
-        
-        public GetAllDomainStatisticsRequestBody(string AuthUserName, string AuthPassword, System.DateTime StartDate, System.DateTime EndDate) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.StartDate = StartDate;
-            this.EndDate = EndDate;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2077,13 +1632,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetPrimaryDomainAdmin", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetPrimaryDomainAdminRequestBody Body;
-        
-        public GetPrimaryDomainAdminRequest() {
-        }
-        
-        public GetPrimaryDomainAdminRequest(SmartermailCore.DomainAdmin.GetPrimaryDomainAdminRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2100,15 +1648,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string DomainName;
-        
-        public GetPrimaryDomainAdminRequestBody() {
-        }
-        
-        public GetPrimaryDomainAdminRequestBody(string AuthUserName, string AuthPassword, string DomainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2153,13 +1692,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetPrimaryDomainAdmin", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.SetPrimaryDomainAdminRequestBody Body;
-        
-        public SetPrimaryDomainAdminRequest() {
-        }
-        
-        public SetPrimaryDomainAdminRequest(SmartermailCore.DomainAdmin.SetPrimaryDomainAdminRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2179,16 +1711,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string AdminUserName;
-        
-        public SetPrimaryDomainAdminRequestBody() {
-        }
-        
-        public SetPrimaryDomainAdminRequestBody(string AuthUserName, string AuthPassword, string DomainName, string AdminUserName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.DomainName = DomainName;
-            this.AdminUserName = AdminUserName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2233,13 +1755,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainDefaults", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainDefaultsRequestBody Body;
-        
-        public GetDomainDefaultsRequest() {
-        }
-        
-        public GetDomainDefaultsRequest(SmartermailCore.DomainAdmin.GetDomainDefaultsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2253,14 +1768,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string AuthPassword;
-        
-        public GetDomainDefaultsRequestBody() {
-        }
-        
-        public GetDomainDefaultsRequestBody(string AuthUserName, string AuthPassword) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2305,13 +1812,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.DisableDomainRequestBody Body;
-        
-        public DisableDomainRequest() {
-        }
-        
-        public DisableDomainRequest(SmartermailCore.DomainAdmin.DisableDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2328,15 +1828,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string domainName;
-        
-        public DisableDomainRequestBody() {
-        }
-        
-        public DisableDomainRequestBody(string AuthUserName, string AuthPassword, string domainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.domainName = domainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2381,13 +1872,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="EnableDomain", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.EnableDomainRequestBody Body;
-        
-        public EnableDomainRequest() {
-        }
-        
-        public EnableDomainRequest(SmartermailCore.DomainAdmin.EnableDomainRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2404,15 +1888,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string domainName;
-        
-        public EnableDomainRequestBody() {
-        }
-        
-        public EnableDomainRequestBody(string AuthUserName, string AuthPassword, string domainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.domainName = domainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2457,13 +1932,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainInfo", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainInfoRequestBody Body;
-        
-        public GetDomainInfoRequest() {
-        }
-        
-        public GetDomainInfoRequest(SmartermailCore.DomainAdmin.GetDomainInfoRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2480,15 +1948,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string domainName;
-        
-        public GetDomainInfoRequestBody() {
-        }
-        
-        public GetDomainInfoRequestBody(string AuthUserName, string AuthPassword, string domainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.domainName = domainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2533,13 +1992,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainInfo2", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainInfo2RequestBody Body;
-        
-        public GetDomainInfo2Request() {
-        }
-        
-        public GetDomainInfo2Request(SmartermailCore.DomainAdmin.GetDomainInfo2RequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2556,15 +2008,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string domainName;
-        
-        public GetDomainInfo2RequestBody() {
-        }
-        
-        public GetDomainInfo2RequestBody(string AuthUserName, string AuthPassword, string domainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.domainName = domainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2609,13 +2052,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainSettingsRequestBody Body;
-        
-        public GetDomainSettingsRequest() {
-        }
-        
-        public GetDomainSettingsRequest(SmartermailCore.DomainAdmin.GetDomainSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2632,15 +2068,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string domainName;
-        
-        public GetDomainSettingsRequestBody() {
-        }
-        
-        public GetDomainSettingsRequestBody(string AuthUserName, string AuthPassword, string domainName) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.domainName = domainName;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2685,13 +2112,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainForwarding", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainForwardingRequestBody Body;
-        
-        public GetDomainForwardingRequest() {
-        }
-        
-        public GetDomainForwardingRequest(SmartermailCore.DomainAdmin.GetDomainForwardingRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2708,15 +2128,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public bool includeDomains;
-        
-        public GetDomainForwardingRequestBody() {
-        }
-        
-        public GetDomainForwardingRequestBody(string AuthUserName, string AuthPassword, bool includeDomains) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.includeDomains = includeDomains;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2761,13 +2172,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainForwardingBlock", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainForwardingBlockRequestBody Body;
-        
-        public GetDomainForwardingBlockRequest() {
-        }
-        
-        public GetDomainForwardingBlockRequest(SmartermailCore.DomainAdmin.GetDomainForwardingBlockRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2784,15 +2188,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public int blockID;
-        
-        public GetDomainForwardingBlockRequestBody() {
-        }
-        
-        public GetDomainForwardingBlockRequestBody(string AuthUserName, string AuthPassword, int blockID) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.blockID = blockID;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2837,13 +2232,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDomainForwardingBlockByTargetAddress", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.GetDomainForwardingBlockByTargetAddressRequestBody Body;
-        
-        public GetDomainForwardingBlockByTargetAddressRequest() {
-        }
-        
-        public GetDomainForwardingBlockByTargetAddressRequest(SmartermailCore.DomainAdmin.GetDomainForwardingBlockByTargetAddressRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2860,15 +2248,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string targetAddress;
-        
-        public GetDomainForwardingBlockByTargetAddressRequestBody() {
-        }
-        
-        public GetDomainForwardingBlockByTargetAddressRequestBody(string AuthUserName, string AuthPassword, string targetAddress) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.targetAddress = targetAddress;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2913,13 +2292,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetDomainForwardingBlock", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.SetDomainForwardingBlockRequestBody Body;
-        
-        public SetDomainForwardingBlockRequest() {
-        }
-        
-        public SetDomainForwardingBlockRequest(SmartermailCore.DomainAdmin.SetDomainForwardingBlockRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2942,17 +2314,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public SmartermailCore.DomainAdmin.ArrayOfString domains;
-        
-        public SetDomainForwardingBlockRequestBody() {
-        }
-        
-        public SetDomainForwardingBlockRequestBody(string AuthUserName, string AuthPassword, int blockID, string targetAddress, SmartermailCore.DomainAdmin.ArrayOfString domains) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.blockID = blockID;
-            this.targetAddress = targetAddress;
-            this.domains = domains;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2997,13 +2358,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetDomainForwardingBlockByTargetAddress", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.SetDomainForwardingBlockByTargetAddressRequestBody Body;
-        
-        public SetDomainForwardingBlockByTargetAddressRequest() {
-        }
-        
-        public SetDomainForwardingBlockByTargetAddressRequest(SmartermailCore.DomainAdmin.SetDomainForwardingBlockByTargetAddressRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3023,16 +2377,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public SmartermailCore.DomainAdmin.ArrayOfString domains;
-        
-        public SetDomainForwardingBlockByTargetAddressRequestBody() {
-        }
-        
-        public SetDomainForwardingBlockByTargetAddressRequestBody(string AuthUserName, string AuthPassword, string targetAddress, SmartermailCore.DomainAdmin.ArrayOfString domains) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.targetAddress = targetAddress;
-            this.domains = domains;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3077,13 +2421,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDomainForwardingBlock", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.AddDomainForwardingBlockRequestBody Body;
-        
-        public AddDomainForwardingBlockRequest() {
-        }
-        
-        public AddDomainForwardingBlockRequest(SmartermailCore.DomainAdmin.AddDomainForwardingBlockRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3103,16 +2440,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public SmartermailCore.DomainAdmin.ArrayOfString domains;
-        
-        public AddDomainForwardingBlockRequestBody() {
-        }
-        
-        public AddDomainForwardingBlockRequestBody(string AuthUserName, string AuthPassword, string targetAddress, SmartermailCore.DomainAdmin.ArrayOfString domains) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.targetAddress = targetAddress;
-            this.domains = domains;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3157,13 +2484,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDomainForwardingBlock", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.DeleteDomainForwardingBlockRequestBody Body;
-        
-        public DeleteDomainForwardingBlockRequest() {
-        }
-        
-        public DeleteDomainForwardingBlockRequest(SmartermailCore.DomainAdmin.DeleteDomainForwardingBlockRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3180,15 +2500,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public int blockID;
-        
-        public DeleteDomainForwardingBlockRequestBody() {
-        }
-        
-        public DeleteDomainForwardingBlockRequestBody(string AuthUserName, string AuthPassword, int blockID) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.blockID = blockID;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3233,13 +2544,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDomainForwardBlockByTargetAddress", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.DeleteDomainForwardBlockByTargetAddressRequestBody Body;
-        
-        public DeleteDomainForwardBlockByTargetAddressRequest() {
-        }
-        
-        public DeleteDomainForwardBlockByTargetAddressRequest(SmartermailCore.DomainAdmin.DeleteDomainForwardBlockByTargetAddressRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3256,15 +2560,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string targetAddress;
-        
-        public DeleteDomainForwardBlockByTargetAddressRequestBody() {
-        }
-        
-        public DeleteDomainForwardBlockByTargetAddressRequestBody(string AuthUserName, string AuthPassword, string targetAddress) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.targetAddress = targetAddress;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3309,13 +2604,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetDomainArchiveRule", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.DomainAdmin.SetDomainArchiveRuleRequestBody Body;
-        
-        public SetDomainArchiveRuleRequest() {
-        }
-        
-        public SetDomainArchiveRuleRequest(SmartermailCore.DomainAdmin.SetDomainArchiveRuleRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3332,15 +2620,6 @@ namespace SmartermailCore.DomainAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.DomainAdmin.ArrayOfString parameters;
-        
-        public SetDomainArchiveRuleRequestBody() {
-        }
-        
-        public SetDomainArchiveRuleRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.DomainAdmin.ArrayOfString parameters) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.parameters = parameters;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

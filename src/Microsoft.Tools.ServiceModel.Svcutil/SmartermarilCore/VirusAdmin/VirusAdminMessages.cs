@@ -9,13 +9,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetAntivirusOptions", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.SetAntivirusOptionsRequestBody Body;
-        
-        public SetAntivirusOptionsRequest() {
-        }
-        
-        public SetAntivirusOptionsRequest(SmartermailCore.VirusAdmin.SetAntivirusOptionsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -32,15 +25,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.VirusAdmin.AntivirusOptionsSettings avSettings;
-        
-        public SetAntivirusOptionsRequestBody() {
-        }
-        
-        public SetAntivirusOptionsRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.VirusAdmin.AntivirusOptionsSettings avSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.avSettings = avSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -85,13 +69,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAntivirusOptions", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.GetAntivirusOptionsRequestBody Body;
-        
-        public GetAntivirusOptionsRequest() {
-        }
-        
-        public GetAntivirusOptionsRequest(SmartermailCore.VirusAdmin.GetAntivirusOptionsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -105,14 +82,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string AuthPassword;
-        
-        public GetAntivirusOptionsRequestBody() {
-        }
-        
-        public GetAntivirusOptionsRequestBody(string AuthUserName, string AuthPassword) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -157,13 +126,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetClamAvSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.SetClamAvSettingsRequestBody Body;
-        
-        public SetClamAvSettingsRequest() {
-        }
-        
-        public SetClamAvSettingsRequest(SmartermailCore.VirusAdmin.SetClamAvSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -180,15 +142,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.VirusAdmin.ClamAvSettings clamSettings;
-        
-        public SetClamAvSettingsRequestBody() {
-        }
-        
-        public SetClamAvSettingsRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.VirusAdmin.ClamAvSettings clamSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.clamSettings = clamSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -233,13 +186,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetClamAvSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.GetClamAvSettingsRequestBody Body;
-        
-        public GetClamAvSettingsRequest() {
-        }
-        
-        public GetClamAvSettingsRequest(SmartermailCore.VirusAdmin.GetClamAvSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -253,14 +199,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string AuthPassword;
-        
-        public GetClamAvSettingsRequestBody() {
-        }
-        
-        public GetClamAvSettingsRequestBody(string AuthUserName, string AuthPassword) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -305,13 +243,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetRealtimeAvSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.SetRealtimeAvSettingsRequestBody Body;
-        
-        public SetRealtimeAvSettingsRequest() {
-        }
-        
-        public SetRealtimeAvSettingsRequest(SmartermailCore.VirusAdmin.SetRealtimeAvSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -328,15 +259,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public SmartermailCore.VirusAdmin.RealtimeAvSettings realtimeSettings;
-        
-        public SetRealtimeAvSettingsRequestBody() {
-        }
-        
-        public SetRealtimeAvSettingsRequestBody(string AuthUserName, string AuthPassword, SmartermailCore.VirusAdmin.RealtimeAvSettings realtimeSettings) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-            this.realtimeSettings = realtimeSettings;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -381,13 +303,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRealtimeAvSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.GetRealtimeAvSettingsRequestBody Body;
-        
-        public GetRealtimeAvSettingsRequest() {
-        }
-        
-        public GetRealtimeAvSettingsRequest(SmartermailCore.VirusAdmin.GetRealtimeAvSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -401,14 +316,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string AuthPassword;
-        
-        public GetRealtimeAvSettingsRequestBody() {
-        }
-        
-        public GetRealtimeAvSettingsRequestBody(string AuthUserName, string AuthPassword) {
-            this.AuthUserName = AuthUserName;
-            this.AuthPassword = AuthPassword;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -453,13 +360,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetCommandLineAvSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.SetCommandLineAvSettingsRequestBody Body;
-        
-        public SetCommandLineAvSettingsRequest() {
-        }
-        
-        public SetCommandLineAvSettingsRequest(SmartermailCore.VirusAdmin.SetCommandLineAvSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -504,13 +404,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCommandLineAvSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.GetCommandLineAvSettingsRequestBody Body;
-        
-        public GetCommandLineAvSettingsRequest() {
-        }
-        
-        public GetCommandLineAvSettingsRequest(SmartermailCore.VirusAdmin.GetCommandLineAvSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -555,13 +448,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SetCommtouchZeroHourSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.SetCommtouchZeroHourSettingsRequestBody Body;
-        
-        public SetCommtouchZeroHourSettingsRequest() {
-        }
-        
-        public SetCommtouchZeroHourSettingsRequest(SmartermailCore.VirusAdmin.SetCommtouchZeroHourSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -606,13 +492,6 @@ namespace SmartermailCore.VirusAdmin {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCommtouchZeroHourSettings", Namespace="http://tempuri.org/", Order=0)]
         public SmartermailCore.VirusAdmin.GetCommtouchZeroHourSettingsRequestBody Body;
-        
-        public GetCommtouchZeroHourSettingsRequest() {
-        }
-        
-        public GetCommtouchZeroHourSettingsRequest(SmartermailCore.VirusAdmin.GetCommtouchZeroHourSettingsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
