@@ -22,12 +22,23 @@ public class User
     public Dictionary<string, (string Url, string Name, string Folder)> Feeds = new();
 }
 
+public class MailList
+{
+    public Dictionary<string, string> Settings = new(StringComparer.OrdinalIgnoreCase);
+    public List<string> Subscribers = new();
+    public List<string> DigestSubscribers = new();
+    public List<string> PosterWhiteList = new();
+    public List<string> PosterKillList = new();
+}
+
 public class Domain
 {
     public Dictionary<string, string> Settings = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, User> Users = new(StringComparer.OrdinalIgnoreCase);
     public List<string> Aliases = new();
-    public Dictionary<string, object> Lists = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, MailList> Lists = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, string> SubscriberFields = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, Dictionary<string, string>> SubscriberValues = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, (string Selector, int KeySize, string PublicKey)> Keys = new();
     public Dictionary<long, (string Name, string[] UserNames)> Groups = new();
 }

@@ -25,6 +25,7 @@ public static class Server
         var services = new Dictionary<string, (Type Contract, object Service)>(StringComparer.OrdinalIgnoreCase)
         {
             ["svcDomainAdmin"] = (typeof(SmartermailCore.DomainAdmin.svcDomainAdminSoap), new DomainAdminService(model)),
+            ["svcMailListAdmin"] = (typeof(SmartermailCore.MailListAdmin.svcMailListAdminSoap), new MailListAdminService(model)),
             ["svcUserAdmin"] = (typeof(SmartermailCore.UserAdmin.svcUserAdminSoap), new UserAdminService(model)),
             ["svcVirusAdmin"] = (typeof(SmartermailCore.VirusAdmin.svcVirusAdminSoap), new VirusAdminService(model)),
         };
