@@ -24,6 +24,9 @@ public static class Server
         var model = new Model(settings["AdminUser"], settings["AdminPassword"]);
         var services = new Dictionary<string, (Type Contract, object Service)>(StringComparer.OrdinalIgnoreCase)
         {
+            ["svcDomainAliasAdmin"] = (typeof(SmartermailCore.DomainAliasAdmin.svcDomainAliasAdminSoap), new DomainAliasAdminService(model)),
+            ["svcGlobalUpdate"] = (typeof(SmartermailCore.GlobalUpdate.svcGlobalUpdateSoap), new GlobalUpdateService(model)),
+            ["svcProductInfo"] = (typeof(SmartermailCore.ProductInfo.svcProductInfoSoap), new ProductInfoService(model)),
             ["svcDomainAdmin"] = (typeof(SmartermailCore.DomainAdmin.svcDomainAdminSoap), new DomainAdminService(model)),
             ["svcMailListAdmin"] = (typeof(SmartermailCore.MailListAdmin.svcMailListAdminSoap), new MailListAdminService(model)),
             ["svcUserAdmin"] = (typeof(SmartermailCore.UserAdmin.svcUserAdminSoap), new UserAdminService(model)),

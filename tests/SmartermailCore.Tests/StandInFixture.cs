@@ -1,4 +1,5 @@
 using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using Microsoft.AspNetCore.Builder;
@@ -35,6 +36,13 @@ public class StandInFixture : IDisposable
             RevocationMode = X509RevocationMode.NoCheck
         };
         return client;
+    }
+
+    // A channel for a service that has no client class, over the clients' HTTPS SOAP 1.1 binding.
+    public T Channel<T>(string service)
+    {
+        var factory = new ChannelFactory<T>(new BasicHttpBinding(BasicHttpSecurityMode.Transport), new EndpointAddress(Address(service)));
+        return Trust(factory, factory.Credentials).CreateChannel();
     }
 
     public void Dispose() => app.StopAsync().GetAwaiter().GetResult();
