@@ -104,6 +104,9 @@ public class Model
         return items.TryGetValue(Required(name, what), out var item) ? item : throw new Refused($"Unknown {what} '{name}'");
     }
 
+    // A server-wide item of the model, made when first asked for.
+    public T Get<T>(string key) where T : new() => (T)(Settings.TryGetValue(key, out var value) ? value : Settings[key] = new T());
+
     public Domain Domain(string name) => Find(Domains, name, "domain");
 
     public User User(string emailAddress)

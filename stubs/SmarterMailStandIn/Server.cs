@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
+using System.Runtime.Serialization;
 using System.Xml;
 
 namespace SmarterMailStandIn;
@@ -29,6 +29,7 @@ public static class Server
             ["svcProductInfo"] = (typeof(SmartermailCore.ProductInfo.svcProductInfoSoap), new ProductInfoService(model)),
             ["svcDomainAdmin"] = (typeof(SmartermailCore.DomainAdmin.svcDomainAdminSoap), new DomainAdminService(model)),
             ["svcMailListAdmin"] = (typeof(SmartermailCore.MailListAdmin.svcMailListAdminSoap), new MailListAdminService(model)),
+            ["svcSpamAdmin"] = (typeof(SmartermailCore.SpamAdmin.svcSpamAdminSoap), new SpamAdminService(model)),
             ["svcUserAdmin"] = (typeof(SmartermailCore.UserAdmin.svcUserAdminSoap), new UserAdminService(model)),
             ["svcVirusAdmin"] = (typeof(SmartermailCore.VirusAdmin.svcVirusAdminSoap), new VirusAdminService(model)),
         };
@@ -57,9 +58,14 @@ public static class Server
         var method = methods.FirstOrDefault(m => !typeof(Task).IsAssignableFrom(m.ReturnType)) ?? methods.FirstOrDefault();
         if (method == null)
             return null;
-        var requestType = method.GetParameters()[0].ParameterType;
+        // Each message contract has one body member; it is read and written with WCF's DataContractSerializer
+        // and the operation's ServiceKnownTypes (TypedMessageConverter takes no known types).
+        var knownTypes = method.GetCustomAttributes<ServiceKnownTypeAttribute>().Select(a => a.Type).ToList();
         var message = Message.CreateMessage(XmlDictionaryReader.CreateTextReader(body, XmlDictionaryReaderQuotas.Max), int.MaxValue, version);
-        var typedRequest = TypedMessageConverter.Create(requestType, action, "http://tempuri.org/").FromMessage(message);
+        var typedRequest = Activator.CreateInstance(method.GetParameters()[0].ParameterType);
+        var serializer = Body(typedRequest.GetType(), out var field, knownTypes);
+        using (var reader = message.GetReaderAtBodyContents())
+            field.SetValue(typedRequest, serializer.ReadObject(reader));
         object result;
         lock (model)
             result = method.Invoke(service, new[] { typedRequest });
@@ -68,12 +74,18 @@ public static class Server
             await task;
             result = task.GetType().GetProperty("Result").GetValue(task);
         }
-        var reply = TypedMessageConverter.Create(result.GetType(), action + "Response", "http://tempuri.org/").ToMessage(result, version);
-        reply.Headers.Action = null;
+        var reply = Message.CreateMessage(version, null, result.GetType().GetField("Body").GetValue(result), Body(result.GetType(), out _, knownTypes));
         var output = new MemoryStream();
         using (var writer = XmlDictionaryWriter.CreateTextWriter(output))
             reply.WriteMessage(writer);
         return output.ToArray();
+    }
+
+    static DataContractSerializer Body(Type messageContract, out FieldInfo field, List<Type> knownTypes)
+    {
+        field = messageContract.GetField("Body");
+        var member = field.GetCustomAttribute<MessageBodyMemberAttribute>();
+        return new DataContractSerializer(field.FieldType, member.Name, member.Namespace, knownTypes);
     }
 
     static X509Certificate2 MakeCertificate()
