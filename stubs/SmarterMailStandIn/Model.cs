@@ -94,6 +94,25 @@ public class Model
         work(result);
     });
 
+    // The same, with the credentials from the request body's AuthUserName and AuthPassword fields, however cased.
+    public T Run<T>(object body, Action<T> work) where T : new()
+    {
+        string Credential(string name) => body.GetType().GetFields().First(f => f.Name.Equals(name, StringComparison.OrdinalIgnoreCase)).GetValue(body) as string;
+        return Run(Credential("AuthUserName"), Credential("AuthPassword"), work);
+    }
+
+    // A new T whose properties take the values of the source's fields or properties of the same name, however cased.
+    public static T Copy<T>(object source) where T : new()
+    {
+        var target = new T();
+        var values = source.GetType().GetFields().Select(f => (f.Name, Value: f.GetValue(source)))
+            .Concat(source.GetType().GetProperties().Select(p => (p.Name, Value: p.GetValue(source))));
+        foreach (var property in typeof(T).GetProperties())
+            if (values.FirstOrDefault(v => v.Name.Equals(property.Name, StringComparison.OrdinalIgnoreCase)) is { Name: not null } value && property.PropertyType.IsInstanceOfType(value.Value))
+                property.SetValue(target, value.Value);
+        return target;
+    }
+
     public static string Required(string value, string what)
     {
         return string.IsNullOrWhiteSpace(value) ? throw new Refused($"The {what} is empty") : value;

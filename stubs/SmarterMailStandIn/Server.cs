@@ -29,6 +29,7 @@ public static class Server
             ["svcProductInfo"] = (typeof(SmartermailCore.ProductInfo.svcProductInfoSoap), new ProductInfoService(model)),
             ["svcDomainAdmin"] = (typeof(SmartermailCore.DomainAdmin.svcDomainAdminSoap), new DomainAdminService(model)),
             ["svcMailListAdmin"] = (typeof(SmartermailCore.MailListAdmin.svcMailListAdminSoap), new MailListAdminService(model)),
+            ["svcServerAdmin"] = (typeof(SmartermailCore.ServerAdmin.svcServerAdminSoap), new ServerAdminService(model)),
             ["svcSpamAdmin"] = (typeof(SmartermailCore.SpamAdmin.svcSpamAdminSoap), new SpamAdminService(model)),
             ["svcUserAdmin"] = (typeof(SmartermailCore.UserAdmin.svcUserAdminSoap), new UserAdminService(model)),
             ["svcVirusAdmin"] = (typeof(SmartermailCore.VirusAdmin.svcVirusAdminSoap), new VirusAdminService(model)),
