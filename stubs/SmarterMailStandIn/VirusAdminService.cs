@@ -13,21 +13,11 @@ public class VirusAdminService : svcVirusAdminSoap
         this.model = model;
     }
 
-    Task<GenericResult> Set(string user, string password, string key, object settings)
-    {
-        var error = model.CheckAdmin(user, password);
-        if (error == null)
-            model.Settings[key] = settings;
-        return Task.FromResult(Model.Result<GenericResult>(error));
-    }
+    Task<GenericResult> Set(string user, string password, string key, object settings) =>
+        Task.FromResult(model.Run<GenericResult>(user, password, _ => model.Settings[key] = settings ?? throw new Refused("No settings given")));
 
-    T Get<T>(string user, string password, string key) where T : GenericResult, new()
-    {
-        var result = Model.Result<T>(model.CheckAdmin(user, password));
-        if (result.Result)
-            ((dynamic)result).Settings = (dynamic)model.Settings.GetValueOrDefault(key);
-        return result;
-    }
+    T Get<T>(string user, string password, string key) where T : GenericResult, new() =>
+        model.Run<T>(user, password, r => ((dynamic)r).Settings = (dynamic)model.Settings.GetValueOrDefault(key));
 
     public async Task<SetAntivirusOptionsResponse> SetAntivirusOptionsAsync(SetAntivirusOptionsRequest r) =>
         new(new(await Set(r.Body.AuthUserName, r.Body.AuthPassword, "AntivirusOptions", r.Body.avSettings)));

@@ -26,8 +26,7 @@ public class MailListAdminTests
     // Adds a domain with the lists news and talk.
     string Domain(string name)
     {
-        var domains = new DomainAdmin.svcDomainAdminSoapClient(DomainAdmin.svcDomainAdminSoapClient.EndpointConfiguration.svcDomainAdminSoap, standIn.Address("svcDomainAdmin"));
-        DomainAdminTests.AddDomain(standIn.Trust(domains, domains.ClientCredentials), user, password, name);
+        DomainAdminTests.AddDomain(standIn.DomainAdmin(), user, password, name);
         Assert.True(client.AddList(user, password, name, "news", "admin@" + name, "News").Result);
         Assert.True(client.AddList(user, password, name, "talk", "admin@" + name, "Talk").Result);
         return name;

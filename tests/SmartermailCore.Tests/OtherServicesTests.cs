@@ -15,8 +15,7 @@ public class OtherServicesTests
     public OtherServicesTests(StandInFixture standIn)
     {
         this.standIn = standIn;
-        domains = new DomainAdmin.svcDomainAdminSoapClient(DomainAdmin.svcDomainAdminSoapClient.EndpointConfiguration.svcDomainAdminSoap, standIn.Address("svcDomainAdmin"));
-        standIn.Trust(domains, domains.ClientCredentials);
+        domains = standIn.DomainAdmin();
         (user, password) = (standIn.User, standIn.Password);
     }
 

@@ -38,6 +38,12 @@ public class StandInFixture : IDisposable
         return client;
     }
 
+    public DomainAdmin.svcDomainAdminSoapClient DomainAdmin()
+    {
+        var client = new DomainAdmin.svcDomainAdminSoapClient(SmartermailCore.DomainAdmin.svcDomainAdminSoapClient.EndpointConfiguration.svcDomainAdminSoap, Address("svcDomainAdmin"));
+        return Trust(client, client.ClientCredentials);
+    }
+
     // A channel for a service that has no client class, over the clients' HTTPS SOAP 1.1 binding.
     public T Channel<T>(string service)
     {

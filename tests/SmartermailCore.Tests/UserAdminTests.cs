@@ -23,16 +23,10 @@ public class UserAdminTests
         return standIn.Trust(created, created.ClientCredentials);
     }
 
-    DomainAdmin.svcDomainAdminSoapClient Domains()
-    {
-        var created = new DomainAdmin.svcDomainAdminSoapClient(DomainAdmin.svcDomainAdminSoapClient.EndpointConfiguration.svcDomainAdminSoap, standIn.Address("svcDomainAdmin"));
-        return standIn.Trust(created, created.ClientCredentials);
-    }
-
     // Adds a domain and the users jo and max in it.
     string Domain(string name)
     {
-        DomainAdminTests.AddDomain(Domains(), user, password, name);
+        DomainAdminTests.AddDomain(standIn.DomainAdmin(), user, password, name);
         Assert.True(client.AddUser(user, password, "jo", "pw-jo", name, "Jo", "Doe", false).Result);
         Assert.True(client.AddUser2(user, password, "max", "pw-max", name, "Max", "Roe", true, 250).Result);
         return name;
@@ -57,7 +51,7 @@ public class UserAdminTests
         var max = client.GetUser(user, password, "max@" + domain).UserInfo;
         Assert.Equal(("max", "Max", "Roe", true, 250), (max.UserName, max.FirstName, max.LastName, max.IsDomainAdmin, max.MaxMailboxSize));
         Assert.Equal(["admin", "jo", "max"], client.GetUsers(user, password, domain).Users.Select(u => u.UserName).Order());
-        Assert.Contains("jo", Domains().GetDomainUsers(user, password, domain).Users);
+        Assert.Contains("jo", standIn.DomainAdmin().GetDomainUsers(user, password, domain).Users);
 
         Assert.True(client.UpdateUser(user, password, "jo@" + domain, "", "Joanne", "Dee", true).Result);
         Assert.True(client.UpdateUser2(user, password, "max@" + domain, "new-pw", "Maxi", "Roe", false, 500).Result);
@@ -68,7 +62,7 @@ public class UserAdminTests
 
         Assert.True(client.DeleteUser(user, password, "jo", domain).Result);
         Assert.False(client.GetUser(user, password, "jo@" + domain).Result);
-        Assert.DoesNotContain("jo", Domains().GetDomainUsers(user, password, domain).Users);
+        Assert.DoesNotContain("jo", standIn.DomainAdmin().GetDomainUsers(user, password, domain).Users);
     }
 
     [Fact]
@@ -133,7 +127,7 @@ public class UserAdminTests
         var inactive = client.GetInactiveUsers(user, password, before).EmailAddresses;
         Assert.Contains("max@" + domain, inactive);
         Assert.DoesNotContain("jo@" + domain, inactive);
-        Assert.Equal(2, Domains().GetDomainStatistics(user, password, domain, before, DateTime.UtcNow.AddMinutes(1)).LoginCount);
+        Assert.Equal(2, standIn.DomainAdmin().GetDomainStatistics(user, password, domain, before, DateTime.UtcNow.AddMinutes(1)).LoginCount);
     }
 
     [Fact]
