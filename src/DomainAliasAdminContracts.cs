@@ -304,10 +304,10 @@ namespace SmartermailCore.DomainAliasAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="DomainAliasInfoListResult", Namespace="http://tempuri.org/")]
     public partial class DomainAliasInfoListResult : GenericResult {
         
-        private string[] DomainAliasNamesField;
+        private SmartermailCore.DomainAliasAdmin.ArrayOfString DomainAliasNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] DomainAliasNames {
+        public SmartermailCore.DomainAliasAdmin.ArrayOfString DomainAliasNames {
             get {
                 return this.DomainAliasNamesField;
             }

@@ -230,10 +230,10 @@ namespace SmartermailCore.GlobalUpdate {
     [System.Runtime.Serialization.DataContractAttribute(Name="GlobalUpdateFieldListResult", Namespace="http://tempuri.org/")]
     public partial class GlobalUpdateFieldListResult : GenericResult {
         
-        private string[] FieldsField;
+        private SmartermailCore.GlobalUpdate.ArrayOfString FieldsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] Fields {
+        public SmartermailCore.GlobalUpdate.ArrayOfString Fields {
             get {
                 return this.FieldsField;
             }

@@ -203,10 +203,10 @@ namespace SmartermailCore.MailListAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="SubscriberListResult", Namespace="http://tempuri.org/")]
     public partial class SubscriberListResult : GenericResult {
         
-        private string[] SubscribersField;
+        private SmartermailCore.MailListAdmin.ArrayOfString SubscribersField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] Subscribers {
+        public SmartermailCore.MailListAdmin.ArrayOfString Subscribers {
             get {
                 return this.SubscribersField;
             }

@@ -68,6 +68,12 @@ namespace SmartermailCore.UserAdmin {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfDateTime", Namespace="http://tempuri.org/", ItemName="dateTime")]
+    public class ArrayOfDateTime : System.Collections.Generic.List<System.DateTime> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UserInfo", Namespace="http://tempuri.org/")]
     public partial class UserInfo : object {
         
@@ -255,7 +261,7 @@ namespace SmartermailCore.UserAdmin {
         
         private string UserGroupNameField;
         
-        private string[] UserNamesField;
+        private SmartermailCore.UserAdmin.ArrayOfString UserNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public long UserGroupID {
@@ -278,7 +284,7 @@ namespace SmartermailCore.UserAdmin {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string[] UserNames {
+        public SmartermailCore.UserAdmin.ArrayOfString UserNames {
             get {
                 return this.UserNamesField;
             }
@@ -329,10 +335,10 @@ namespace SmartermailCore.UserAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="ActiveSyncUsersResult", Namespace="http://tempuri.org/")]
     public partial class ActiveSyncUsersResult : GenericResult {
         
-        private string[] UsersField;
+        private SmartermailCore.UserAdmin.ArrayOfString UsersField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] Users {
+        public SmartermailCore.UserAdmin.ArrayOfString Users {
             get {
                 return this.UsersField;
             }
@@ -347,10 +353,10 @@ namespace SmartermailCore.UserAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="InactiveUserResult", Namespace="http://tempuri.org/")]
     public partial class InactiveUserResult : GenericResult {
         
-        private string[] EmailAddressesField;
+        private SmartermailCore.UserAdmin.ArrayOfString EmailAddressesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] EmailAddresses {
+        public SmartermailCore.UserAdmin.ArrayOfString EmailAddresses {
             get {
                 return this.EmailAddressesField;
             }
@@ -365,10 +371,10 @@ namespace SmartermailCore.UserAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="LastLoginInfoResult", Namespace="http://tempuri.org/")]
     public partial class LastLoginInfoResult : GenericResult {
         
-        private System.DateTime[] LoginTimesField;
+        private SmartermailCore.UserAdmin.ArrayOfDateTime LoginTimesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.DateTime[] LoginTimes {
+        public SmartermailCore.UserAdmin.ArrayOfDateTime LoginTimes {
             get {
                 return this.LoginTimesField;
             }

@@ -71,10 +71,10 @@ public class DomainAdminService : svcDomainAdminSoap
         model.ForwardingBlocks.FirstOrDefault(b => match(b.Key, b.Value.TargetAddress)) is { Value.TargetAddress: not null } block ? block : throw new Refused($"Unknown forwarding block {what}");
 
     static DomainForwardBlockInfo Info(KeyValuePair<int, (string TargetAddress, string[] Domains)> block, bool includeDomains) =>
-        new() { BlockID = block.Key, TargetAddress = block.Value.TargetAddress, Domains = includeDomains ? block.Value.Domains : null };
+        new() { BlockID = block.Key, TargetAddress = block.Value.TargetAddress, Domains = includeDomains ? [.. block.Value.Domains] : null };
 
     static PropertyItem Item(string name, Dictionary<string, string> properties, ArrayOfString keys) =>
-        new() { Name = name, Properties = Model.Pairs<List<string>>(properties, keys).ToArray() };
+        new() { Name = name, Properties = Model.Pairs<ArrayOfString>(properties, keys) };
 
     static int Logins(Domain domain, DateTime start, DateTime end) => domain.Users.Values.Sum(u => u.Logins.Count(t => t >= start && t <= end));
 
@@ -145,7 +145,7 @@ public class DomainAdminService : svcDomainAdminSoap
             p.Items = model.Domains.Select(d => Item(d.Key, d.Value.Settings, r.Body.PropertyKeys)).ToArray())));
 
     public GetAllDomainsResponse GetAllDomains(GetAllDomainsRequest r) =>
-        new(new(model.Run<DomainListResult>(r.Body.AuthUserName, r.Body.AuthPassword, l => l.DomainNames = model.Domains.Keys.ToArray())));
+        new(new(model.Run<DomainListResult>(r.Body.AuthUserName, r.Body.AuthPassword, l => l.DomainNames = [.. model.Domains.Keys])));
 
     public GetDomainCountsResponse GetDomainCounts(GetDomainCountsRequest r) =>
         new(new(model.Run<DomainCountInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, c =>
@@ -167,7 +167,7 @@ public class DomainAdminService : svcDomainAdminSoap
             u.Users = model.Domain(r.Body.DomainName).Users.Select(user => Item(user.Key, user.Value.Settings, r.Body.PropertyKeys)).ToArray())));
 
     public GetDomainUsersResponse GetDomainUsers(GetDomainUsersRequest r) =>
-        new(new(model.Run<DomainUserInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, u => u.Users = model.Domain(r.Body.DomainName).Users.Keys.ToArray())));
+        new(new(model.Run<DomainUserInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, u => u.Users = [.. model.Domain(r.Body.DomainName).Users.Keys])));
 
     public GetDomainStatisticsResponse GetDomainStatistics(GetDomainStatisticsRequest r) =>
         new(new(model.Run<StatInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, s =>

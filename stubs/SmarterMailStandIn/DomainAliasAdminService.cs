@@ -35,7 +35,7 @@ public class DomainAliasAdminService : svcDomainAliasAdminSoap
         })));
 
     public GetAliasesResponse GetAliases(GetAliasesRequest r) =>
-        new(new(model.Run<DomainAliasInfoListResult>(r.Body.AuthUserName, r.Body.AuthPassword, a => a.DomainAliasNames = model.Domain(r.Body.DomainName).Aliases.ToArray())));
+        new(new(model.Run<DomainAliasInfoListResult>(r.Body.AuthUserName, r.Body.AuthPassword, a => a.DomainAliasNames = [.. model.Domain(r.Body.DomainName).Aliases])));
 
     public Task<AddDomainAliasWithoutMxCheckResponse> AddDomainAliasWithoutMxCheckAsync(AddDomainAliasWithoutMxCheckRequest r) => Task.FromResult(AddDomainAliasWithoutMxCheck(r));
     public Task<AddDomainAliasResponse> AddDomainAliasAsync(AddDomainAliasRequest r) => Task.FromResult(AddDomainAlias(r));

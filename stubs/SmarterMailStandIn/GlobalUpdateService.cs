@@ -37,7 +37,7 @@ public class GlobalUpdateService : svcGlobalUpdateSoap
         })));
 
     public ListGlobalUpdateFieldsResponse ListGlobalUpdateFields(ListGlobalUpdateFieldsRequest r) =>
-        new(new(model.Run<GlobalUpdateFieldListResult>(r.Body.AuthUserName, r.Body.AuthPassword, f => f.Fields = Fields)));
+        new(new(model.Run<GlobalUpdateFieldListResult>(r.Body.AuthUserName, r.Body.AuthPassword, f => f.Fields = [.. Fields])));
 
     public Task<UpdateAllDomainSettingsResponse> UpdateAllDomainSettingsAsync(UpdateAllDomainSettingsRequest r) => Task.FromResult(UpdateAllDomainSettings(r));
     public Task<GetGlobalUpdateStatusResponse> GetGlobalUpdateStatusAsync(GetGlobalUpdateStatusRequest r) => Task.FromResult(GetGlobalUpdateStatus(r));

@@ -40,7 +40,7 @@ public class MailListAdminService : svcMailListAdminSoap
     }
 
     SubscriberListResult Subscribers(string user, string password, string domainName, string listName, Func<MailList, List<string>> subscribers) =>
-        model.Run<SubscriberListResult>(user, password, s => s.Subscribers = subscribers(List(domainName, listName)).ToArray());
+        model.Run<SubscriberListResult>(user, password, s => s.Subscribers = [.. subscribers(List(domainName, listName))]);
 
     void SetField(string domainName, string name, string value, bool exists)
     {

@@ -240,7 +240,7 @@ public class ServerAdminService : svcServerAdminSoap
         })));
 
     public GetGlobalTrustedSendersResponse GetGlobalTrustedSenders(GetGlobalTrustedSendersRequest r) =>
-        new(new(model.Run<TrustedSenderListResult>(r.Body, l => l.TrustedSenders = Items<string>("TrustedSenders").ToArray())));
+        new(new(model.Run<TrustedSenderListResult>(r.Body, l => l.TrustedSenders = [.. Items<string>("TrustedSenders")])));
 
     public AddGlobalTrustedSenderResponse AddGlobalTrustedSender(AddGlobalTrustedSenderRequest r) =>
         new(new(Run(r.Body, () => AddNew(Items<string>("TrustedSenders"), r.Body.addressOrDomain, s => Same(s, Model.Required(r.Body.addressOrDomain, "address or domain")), "trusted sender"))));
@@ -297,7 +297,7 @@ public class ServerAdminService : svcServerAdminSoap
         new(new(Run(r.Body, () => Remove(Items<string>("ForwardingBlacklist"), d => Same(d, r.Body.domainName), $"forwarding blacklist entry '{r.Body.domainName}'"))));
 
     public ListForwardingBlacklistEntriesResponse ListForwardingBlacklistEntries(ListForwardingBlacklistEntriesRequest r) =>
-        new(new(model.Run<ForwardingBlacklistRuleResult>(r.Body, l => l.DomainNames = Items<string>("ForwardingBlacklist").ToArray())));
+        new(new(model.Run<ForwardingBlacklistRuleResult>(r.Body, l => l.DomainNames = [.. Items<string>("ForwardingBlacklist")])));
 
     public AddSmtpAuthenticationBypassResponse AddSmtpAuthenticationBypass(AddSmtpAuthenticationBypassRequest r) =>
         new(new(Run(r.Body, () => AddNew(Items<SMTPAuthBypass>("AuthBypasses"), Model.Copy<SMTPAuthBypass>(r.Body),
@@ -384,7 +384,7 @@ public class ServerAdminService : svcServerAdminSoap
         new(new(model.Run<FolderAutoCleanRuleListResult>(r.Body, l => l.Rules = Items<FolderAutoCleanRule>("AutoCleanRules").ToArray())));
 
     public GetReservedDomainNamesResponse GetReservedDomainNames(GetReservedDomainNamesRequest r) =>
-        new(new(model.Run<StringArrayResult>(r.Body, l => l.Values = Items<string>("ReservedDomainNames").ToArray())));
+        new(new(model.Run<StringArrayResult>(r.Body, l => l.Values = [.. Items<string>("ReservedDomainNames")])));
 
     public SetReservedDomainNamesResponse SetReservedDomainNames(SetReservedDomainNamesRequest r) =>
         new(new(Run(r.Body, () =>

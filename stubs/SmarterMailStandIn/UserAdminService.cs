@@ -50,7 +50,7 @@ public class UserAdminService : svcUserAdminSoap
     }
 
     static UserGroupInfo GroupInfo(KeyValuePair<long, (string Name, string[] UserNames)> group, bool includeUserNames) =>
-        new() { UserGroupID = group.Key, UserGroupName = group.Value.Name, UserNames = includeUserNames ? group.Value.UserNames : null };
+        new() { UserGroupID = group.Key, UserGroupName = group.Value.Name, UserNames = includeUserNames ? [.. group.Value.UserNames] : null };
 
     public QueueMailBoxMigrationResponse QueueMailBoxMigration(QueueMailBoxMigrationRequest r) =>
         new(new(model.Run<RequestStatusResult>(r.Body.AuthUserName, r.Body.AuthPassword, _ =>
@@ -130,7 +130,7 @@ public class UserAdminService : svcUserAdminSoap
 
     public GetLastLoginTimesResponse GetLastLoginTimes(GetLastLoginTimesRequest r) =>
         new(new(model.Run<LastLoginInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, l =>
-            l.LoginTimes = model.User(r.Body.EmailAddress).Logins.Where(t => (r.Body.DateStart == null || t >= r.Body.DateStart) && (r.Body.DateEnd == null || t <= r.Body.DateEnd)).ToArray())));
+            l.LoginTimes = [.. model.User(r.Body.EmailAddress).Logins.Where(t => (r.Body.DateStart == null || t >= r.Body.DateStart) && (r.Body.DateEnd == null || t <= r.Body.DateEnd))])));
 
     public GetRequestedUserSettingsResponse GetRequestedUserSettings(GetRequestedUserSettingsRequest r) =>
         new(new(model.Run<SettingsRequestResult>(r.Body.AuthUserName, r.Body.AuthPassword, s =>
@@ -141,7 +141,7 @@ public class UserAdminService : svcUserAdminSoap
 
     public GetInactiveUsersResponse GetInactiveUsers(GetInactiveUsersRequest r) =>
         new(new(model.Run<InactiveUserResult>(r.Body.AuthUserName, r.Body.AuthPassword, i =>
-            i.EmailAddresses = model.Domains.SelectMany(d => d.Value.Users.Where(u => !u.Value.Logins.Any(t => t >= r.Body.date)).Select(u => $"{u.Key}@{d.Key}")).ToArray())));
+            i.EmailAddresses = [.. model.Domains.SelectMany(d => d.Value.Users.Where(u => !u.Value.Logins.Any(t => t >= r.Body.date)).Select(u => $"{u.Key}@{d.Key}"))])));
 
     public GetUserForwardingInfo2Response GetUserForwardingInfo2(GetUserForwardingInfo2Request r) =>
         new(new(model.Run<UserForwardingInfoResult2>(r.Body.AuthUserName, r.Body.AuthPassword, f =>
@@ -193,7 +193,7 @@ public class UserAdminService : svcUserAdminSoap
 
     public GetActiveSyncUsersResponse GetActiveSyncUsers(GetActiveSyncUsersRequest r) =>
         new(new(model.Run<ActiveSyncUsersResult>(r.Body.AuthUserName, r.Body.AuthPassword, a =>
-            a.Users = model.Domain(r.Body.DomainName).Users.Where(u => u.Value.ActiveSync).Select(u => $"{u.Key}@{r.Body.DomainName}").ToArray())));
+            a.Users = [.. model.Domain(r.Body.DomainName).Users.Where(u => u.Value.ActiveSync).Select(u => $"{u.Key}@{r.Body.DomainName}")])));
 
     public GetActiveSyncUsers2Response GetActiveSyncUsers2(GetActiveSyncUsers2Request r) =>
         new(new(model.Run<ActiveSyncUsersInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, a =>

@@ -104,7 +104,7 @@ public class DomainAdminTests
         Assert.Equal((1, 0), (statistics.UserCount, statistics.LoginCount));
         var all = client.GetAllDomainStatistics(user, password, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
         Assert.True(all.Result);
-        Assert.Equal(client.GetAllDomains(user, password).DomainNames.Length, all.DomainCount);
+        Assert.Equal(client.GetAllDomains(user, password).DomainNames.Count, all.DomainCount);
         Assert.True(all.UserCount >= 1);
     }
 

@@ -52,7 +52,7 @@ public class OtherServicesTests
         foreach (var domain in new[] { "g1-one.example", "g1-two.example" })
             Assert.Equal((42, false), (domains.GetDomainSettings(user, password, domain).MaxLists, domains.GetDomainSettings(user, password, domain).ShowSpamMenu));
         var status = update.GetGlobalUpdateStatus(new() { Body = new() { AuthUserName = user, AuthPassword = password } }).Body.GetGlobalUpdateStatusResult;
-        Assert.Equal(("Completed", domains.GetAllDomains(user, password).DomainNames.Length), (status.Status, status.DomainCount));
+        Assert.Equal(("Completed", domains.GetAllDomains(user, password).DomainNames.Count), (status.Status, status.DomainCount));
         Assert.Equal(settings, status.Settings);
 
         Assert.False(update.UpdateAllDomainSettings(new() { Body = new() { AuthUserName = user, AuthPassword = password, newSettings = new() { "NoSuchSetting=1" } } }).Body.UpdateAllDomainSettingsResult.Result);

@@ -122,7 +122,7 @@ public class UserAdminTests
         Assert.Equal(2, client.GetUserStats(user, password, "jo@" + domain, before, DateTime.UtcNow.AddMinutes(1)).LoginCount);
         Assert.Equal(0, client.GetUserStats(user, password, "max@" + domain, before, DateTime.UtcNow.AddMinutes(1)).LoginCount);
         Assert.Equal(250, client.GetUserQuotas(user, password, domain).Quotas.Single(q => q.UserName == "max").MaxMailboxSize);
-        Assert.Equal(2, client.GetLastLoginTimes(user, password, "jo@" + domain, before, null).LoginTimes.Length);
+        Assert.Equal(2, client.GetLastLoginTimes(user, password, "jo@" + domain, before, null).LoginTimes.Count);
         Assert.Empty(client.GetLastLoginTimes(user, password, "jo@" + domain, null, before).LoginTimes);
         var inactive = client.GetInactiveUsers(user, password, before).EmailAddresses;
         Assert.Contains("max@" + domain, inactive);

@@ -10,6 +10,7 @@ namespace SmartermailCore.DomainAdmin {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainForwardBlockInfoResult))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainForwardInfoResult))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainInfoResult))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainInfoResult2))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainKeyResult))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainListResult))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(DomainSettingsResult))]
@@ -71,7 +72,7 @@ namespace SmartermailCore.DomainAdmin {
         
         private string NameField;
         
-        private string[] PropertiesField;
+        private SmartermailCore.DomainAdmin.ArrayOfString PropertiesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string Name {
@@ -84,7 +85,7 @@ namespace SmartermailCore.DomainAdmin {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string[] Properties {
+        public SmartermailCore.DomainAdmin.ArrayOfString Properties {
             get {
                 return this.PropertiesField;
             }
@@ -133,7 +134,7 @@ namespace SmartermailCore.DomainAdmin {
         
         private string TargetAddressField;
         
-        private string[] DomainsField;
+        private SmartermailCore.DomainAdmin.ArrayOfString DomainsField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public int BlockID {
@@ -156,7 +157,7 @@ namespace SmartermailCore.DomainAdmin {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string[] Domains {
+        public SmartermailCore.DomainAdmin.ArrayOfString Domains {
             get {
                 return this.DomainsField;
             }
@@ -459,10 +460,10 @@ namespace SmartermailCore.DomainAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="DomainListResult", Namespace="http://tempuri.org/")]
     public partial class DomainListResult : GenericResult {
         
-        private string[] DomainNamesField;
+        private SmartermailCore.DomainAdmin.ArrayOfString DomainNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] DomainNames {
+        public SmartermailCore.DomainAdmin.ArrayOfString DomainNames {
             get {
                 return this.DomainNamesField;
             }
@@ -711,10 +712,10 @@ namespace SmartermailCore.DomainAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="DomainUserInfoResult", Namespace="http://tempuri.org/")]
     public partial class DomainUserInfoResult : GenericResult {
         
-        private string[] UsersField;
+        private SmartermailCore.DomainAdmin.ArrayOfString UsersField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] Users {
+        public SmartermailCore.DomainAdmin.ArrayOfString Users {
             get {
                 return this.UsersField;
             }

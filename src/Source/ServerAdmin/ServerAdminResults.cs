@@ -1302,10 +1302,10 @@ namespace SmartermailCore.ServerAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="TrustedSenderListResult", Namespace="http://tempuri.org/")]
     public partial class TrustedSenderListResult : GenericResult {
         
-        private string[] TrustedSendersField;
+        private SmartermailCore.ServerAdmin.ArrayOfString TrustedSendersField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] TrustedSenders {
+        public SmartermailCore.ServerAdmin.ArrayOfString TrustedSenders {
             get {
                 return this.TrustedSendersField;
             }
@@ -1392,10 +1392,10 @@ namespace SmartermailCore.ServerAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="ForwardingBlacklistRuleResult", Namespace="http://tempuri.org/")]
     public partial class ForwardingBlacklistRuleResult : GenericResult {
         
-        private string[] DomainNamesField;
+        private SmartermailCore.ServerAdmin.ArrayOfString DomainNamesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] DomainNames {
+        public SmartermailCore.ServerAdmin.ArrayOfString DomainNames {
             get {
                 return this.DomainNamesField;
             }
@@ -1482,10 +1482,10 @@ namespace SmartermailCore.ServerAdmin {
     [System.Runtime.Serialization.DataContractAttribute(Name="StringArrayResult", Namespace="http://tempuri.org/")]
     public partial class StringArrayResult : GenericResult {
         
-        private string[] ValuesField;
+        private SmartermailCore.ServerAdmin.ArrayOfString ValuesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string[] Values {
+        public SmartermailCore.ServerAdmin.ArrayOfString Values {
             get {
                 return this.ValuesField;
             }
