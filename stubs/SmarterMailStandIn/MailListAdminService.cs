@@ -1,5 +1,6 @@
 // Stand-in for SmarterMail's svcMailListAdmin.asmx, not the server: mailing lists live in the
-// model's domains, with their settings, subscribers, digest subscribers, poster lists and fields.
+// model's domains, with their settings (Name|Value pairs, the moderator as ModeratorEmail),
+// subscribers, digest subscribers, poster lists and fields.
 using SmartermailCore.MailListAdmin;
 
 namespace SmarterMailStandIn;
@@ -72,6 +73,8 @@ public class MailListAdminService : svcMailListAdminSoap
             var domain = model.Domain(r.Body.DomainName);
             Model.Find(domain.SubscriberFields, r.Body.SubscriberFieldName, "subscriber field");
             domain.SubscriberFields.Remove(r.Body.SubscriberFieldName);
+            foreach (var values in domain.SubscriberValues.Values)
+                values.Remove(r.Body.SubscriberFieldName);
         })));
 
     public UpdateDefaultSubscriberFieldResponse UpdateDefaultSubscriberField(UpdateDefaultSubscriberFieldRequest r) =>
@@ -94,15 +97,17 @@ public class MailListAdminService : svcMailListAdminSoap
         })));
 
     public SetRequestedListSettingsResponse SetRequestedListSettings(SetRequestedListSettingsRequest r) =>
-        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(List(r.Body.DomainName, r.Body.ListName).Settings, r.Body.newSettings))));
+        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(List(r.Body.DomainName, r.Body.ListName).Settings, r.Body.newSettings, '|'))));
 
     public GetRequestedListSettingsResponse GetRequestedListSettings(GetRequestedListSettingsRequest r) =>
         new(new(model.Run<SettingsRequestResult>(r.Body.AuthUserName, r.Body.AuthPassword, s =>
-            s.settingValues = Model.Pairs<ArrayOfString>(List(r.Body.DomainName, r.Body.ListName).Settings, r.Body.requestedSettings))));
+            s.settingValues = string.IsNullOrEmpty(r.Body.ListName) ? [.. (r.Body.requestedSettings ?? []).Select(k => $"{k}|TRUE")]
+                : Model.Pairs<ArrayOfString>(List(r.Body.DomainName, r.Body.ListName).Settings, r.Body.requestedSettings, '|'))));
 
     public GetMailingListsByDomainResponse GetMailingListsByDomain(GetMailingListsByDomainRequest r) =>
         new(new(model.Run<MailingListResult>(r.Body.AuthUserName, r.Body.AuthPassword, l =>
-            l.Lists = model.Domain(r.Body.DomainName).Lists.Select(list => Model.Fill(new MailingList { ListName = list.Key }, list.Value.Settings)).ToArray())));
+            l.Lists = model.Domain(r.Body.DomainName).Lists.Select(list => new MailingList { ListName = list.Key,
+                Moderator = list.Value.Settings.GetValueOrDefault("ModeratorEmail"), Description = list.Value.Settings.GetValueOrDefault("Description") }).ToArray())));
 
     public DeleteAllListsResponse DeleteAllLists(DeleteAllListsRequest r) =>
         new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => model.Domain(r.Body.DomainName).Lists.Clear())));
@@ -129,7 +134,8 @@ public class MailListAdminService : svcMailListAdminSoap
             if (domain.Lists.ContainsKey(Model.Required(r.Body.ListName, "list name")))
                 throw new Refused($"The mailing list '{r.Body.ListName}' exists");
             var list = new MailList();
-            Model.Store(list.Settings, r.Body, "DomainName", "ListName");
+            list.Settings["ModeratorEmail"] = r.Body.Moderator;
+            list.Settings["Description"] = r.Body.Description;
             domain.Lists[r.Body.ListName] = list;
         })));
 

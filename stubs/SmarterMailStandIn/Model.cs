@@ -152,21 +152,21 @@ public class Model
         return result;
     }
 
-    public static void SetPairs(Dictionary<string, string> settings, IEnumerable<string> pairs)
+    public static void SetPairs(Dictionary<string, string> settings, IEnumerable<string> pairs, char separator = '=')
     {
         foreach (var pair in pairs ?? throw new Refused("No settings given"))
         {
-            var parts = pair.Split('=', 2);
+            var parts = pair.Split(separator, 2);
             if (parts.Length != 2 || parts[0].Trim() == "")
-                throw new Refused($"'{pair}' is not a key=value setting");
+                throw new Refused($"'{pair}' is not a key{separator}value setting");
             settings[parts[0].Trim()] = parts[1];
         }
     }
 
-    public static T Pairs<T>(Dictionary<string, string> settings, IEnumerable<string> keys) where T : List<string>, new()
+    public static T Pairs<T>(Dictionary<string, string> settings, IEnumerable<string> keys, char separator = '=') where T : List<string>, new()
     {
         var pairs = new T();
-        pairs.AddRange((keys ?? settings.Keys).Where(settings.ContainsKey).Select(k => $"{k}={settings[k]}"));
+        pairs.AddRange((keys ?? settings.Keys).Where(settings.ContainsKey).Select(k => $"{k}{separator}{settings[k]}"));
         return pairs;
     }
 }

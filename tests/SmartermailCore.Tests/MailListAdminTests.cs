@@ -54,8 +54,11 @@ public class MailListAdminTests
         Assert.Equal("lists@" + domain, client.GetListCommandAddress(user, password, domain).CommandAddress);
         Assert.True(client.SetListCommandAddress(user, password, domain, "cmd@" + domain).Result);
         Assert.Equal("cmd@" + domain, client.GetListCommandAddress(user, password, domain).CommandAddress);
-        Assert.True(client.SetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "replytolist=True", "Description=Daily" }).Result);
-        Assert.Equal(["replytolist=True", "Description=Daily"], client.GetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "replytolist", "Description" }).settingValues);
+        Assert.True(client.SetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "IsPublic|1", "Description|Daily" }).Result);
+        Assert.Equal(["IsPublic|1", "Description|Daily", "ModeratorEmail|admin@" + domain], client.GetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "IsPublic", "Description", "ModeratorEmail" }).settingValues);
+        Assert.True(client.SetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "ModeratorEmail|mod@" + domain }).Result);
+        Assert.Equal("mod@" + domain, client.GetMailingListsByDomain(user, password, domain).Lists.Single(l => l.ListName == "news").Moderator);
+        Assert.Equal(["IsPublic|TRUE"], client.GetRequestedListSettings(user, password, domain, "", new ArrayOfString { "IsPublic" }).settingValues);
 
         Assert.True(client.DeleteList(user, password, domain, "news").Result);
         Assert.Equal(["talk"], client.GetMailingListsByDomain(user, password, domain).Lists.Select(l => l.ListName));
@@ -119,6 +122,9 @@ public class MailListAdminTests
         Assert.Equal(["city=Oslo", "age=18"], client.GetSubscriberFields(user, password, domain, "a@x.example").SubscriberFields.Select(f => $"{f.SubscriberFieldName}={f.SubscriberFieldValue}"));
         Assert.False(client.UpdateSubscriberField(user, password, domain, "a@x.example", "pet", "cat", "subscriber").Result);
         Assert.False(client.GetSubscriberFields(user, password, domain, "nobody@x.example").Result);
+        Assert.True(client.DeleteDefaultSubscriberField(user, password, domain, "city").Result);
+        Assert.True(client.AddDefaultSubscriberField(user, password, domain, "city", "Bergen").Result);
+        Assert.Contains("city=Bergen", client.GetSubscriberFields(user, password, domain, "a@x.example").SubscriberFields.Select(f => $"{f.SubscriberFieldName}={f.SubscriberFieldValue}"));
     }
 
     [Fact]
@@ -133,5 +139,6 @@ public class MailListAdminTests
         client.AddSubscriber(user, password, domain, "news", "a@x.example");
         Assert.False(client.AddSubscriber(user, password, domain, "news", "a@x.example").Result);
         Assert.False(client.AddDefaultSubscriberField(user, password, domain, "", "x").Result);
+        Assert.False(client.SetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "IsPublic=1" }).Result);
     }
 }
