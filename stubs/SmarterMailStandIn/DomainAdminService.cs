@@ -7,6 +7,9 @@ namespace SmarterMailStandIn;
 
 public class DomainAdminService : svcDomainAdminSoap
 {
+    // The results that a domain's settings, and the defaults that new domains take, are filled into.
+    public static readonly Type[] SettingsFilledInto = [typeof(DomainSettingsResult), typeof(DomainInfoResult2)];
+
     readonly Model model;
 
     public DomainAdminService(Model model)
@@ -128,10 +131,10 @@ public class DomainAdminService : svcDomainAdminSoap
         new(new(model.Run<SettingsRequestResult>(r.Body.AuthUserName, r.Body.AuthPassword, s => s.settingValues = Model.Pairs<ArrayOfString>(model.Domain(r.Body.DomainName).Settings, r.Body.requestedSettings))));
 
     public SetRequestedDomainDefaultsResponse SetRequestedDomainDefaults(SetRequestedDomainDefaultsRequest r) =>
-        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(model.DomainDefaults, r.Body.newSettings))));
+        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(model.DomainDefaults, r.Body.newSettings, '=', SettingsFilledInto))));
 
     public SetRequestedDomainSettingsResponse SetRequestedDomainSettings(SetRequestedDomainSettingsRequest r) =>
-        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(model.Domain(r.Body.DomainName).Settings, r.Body.newSettings))));
+        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(model.Domain(r.Body.DomainName).Settings, r.Body.newSettings, '=', SettingsFilledInto))));
 
     public DeleteDomainResponse DeleteDomain(DeleteDomainRequest r) =>
         new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () =>
@@ -242,9 +245,10 @@ public class DomainAdminService : svcDomainAdminSoap
     public AddDomainForwardingBlockResponse AddDomainForwardingBlock(AddDomainForwardingBlockRequest r) =>
         new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () =>
         {
-            if (model.ForwardingBlocks.Values.Any(b => b.TargetAddress == Model.Required(r.Body.targetAddress, "target address")))
-                throw new Refused($"A forwarding block for '{r.Body.targetAddress}' exists");
-            model.ForwardingBlocks[model.NextId++] = (r.Body.targetAddress, r.Body.domains?.ToArray() ?? []);
+            var target = Model.Required(r.Body.targetAddress, "target address");
+            if (model.ForwardingBlocks.Values.Any(b => b.TargetAddress == target))
+                throw new Refused($"A forwarding block for '{target}' exists");
+            model.ForwardingBlocks[model.NextId++] = (target, r.Body.domains?.ToArray() ?? []);
         })));
 
     public DeleteDomainForwardingBlockResponse DeleteDomainForwardingBlock(DeleteDomainForwardingBlockRequest r) =>

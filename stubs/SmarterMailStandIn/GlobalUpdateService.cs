@@ -21,7 +21,7 @@ public class GlobalUpdateService : svcGlobalUpdateSoap
         new(new(model.Run<GenericResult>(r.Body.AuthUserName, r.Body.AuthPassword, _ =>
         {
             var settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            Model.SetPairs(settings, r.Body.newSettings);
+            Model.SetPairs(settings, r.Body.newSettings, '=', DomainAdminService.SettingsFilledInto);
             if (settings.Keys.FirstOrDefault(k => !Fields.Contains(k, StringComparer.OrdinalIgnoreCase)) is { } unknown)
                 throw new Refused($"Unknown domain setting '{unknown}'");
             foreach (var domain in model.Domains.Values)

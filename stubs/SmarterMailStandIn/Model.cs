@@ -147,20 +147,37 @@ public class Model
     {
         foreach (var property in typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance))
             if (settings.TryGetValue(property.Name, out var value) && property.CanWrite)
-                property.SetValue(result, property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, value)
-                    : Convert.ChangeType(value, property.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
+                property.SetValue(result, Value(property, value));
         return result;
     }
 
-    public static void SetPairs(Dictionary<string, string> settings, IEnumerable<string> pairs, char separator = '=')
+    static object Value(PropertyInfo property, string value) => property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, value)
+        : Convert.ChangeType(value, property.PropertyType, System.Globalization.CultureInfo.InvariantCulture);
+
+    // Stores the pairs, or none of them when a value is one that a property of its name on the types
+    // that the settings are filled into can't hold.
+    public static void SetPairs(Dictionary<string, string> settings, IEnumerable<string> pairs, char separator = '=', params Type[] filledInto)
     {
+        var parsed = new List<(string Name, string Value)>();
         foreach (var pair in pairs ?? throw new Refused("No settings given"))
         {
             var parts = pair.Split(separator, 2);
             if (parts.Length != 2 || parts[0].Trim() == "")
                 throw new Refused($"'{pair}' is not a key{separator}value setting");
-            settings[parts[0].Trim()] = parts[1];
+            var name = parts[0].Trim();
+            foreach (var property in filledInto.SelectMany(t => t.GetProperties()).Where(p => p.CanWrite && p.Name.Equals(name, StringComparison.OrdinalIgnoreCase)))
+                try
+                {
+                    Value(property, parts[1]);
+                }
+                catch (Exception e) when (e is FormatException or InvalidCastException or OverflowException or ArgumentException)
+                {
+                    throw new Refused($"'{parts[1]}' is not a value of the setting {property.Name}");
+                }
+            parsed.Add((name, parts[1]));
         }
+        foreach (var (name, value) in parsed)
+            settings[name] = value;
     }
 
     public static T Pairs<T>(Dictionary<string, string> settings, IEnumerable<string> keys, char separator = '=') where T : List<string>, new()

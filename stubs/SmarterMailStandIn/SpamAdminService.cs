@@ -44,8 +44,9 @@ public class SpamAdminService : svcSpamAdminSoap
     public AddRBLResponse AddRBL(AddRBLRequest r) =>
         new(new(model.Run<GenericResult>(r.Body.AuthUserName, r.Body.AuthPassword, _ =>
         {
-            if (Rbls.Any(b => string.Equals(b.Name, Model.Required(r.Body.rblSetting?.Name, "RBL name"), StringComparison.OrdinalIgnoreCase)))
-                throw new Refused($"The RBL '{r.Body.rblSetting.Name}' exists");
+            var name = Model.Required(r.Body.rblSetting?.Name, "RBL name");
+            if (Rbls.Any(b => string.Equals(b.Name, name, StringComparison.OrdinalIgnoreCase)))
+                throw new Refused($"The RBL '{name}' exists");
             Rbls.Add(r.Body.rblSetting);
         })));
 
@@ -56,8 +57,9 @@ public class SpamAdminService : svcSpamAdminSoap
         new(new(model.Run<GenericResult>(r.Body.AuthUserName, r.Body.AuthPassword, _ =>
         {
             var edited = Rbl(r.Body.NameOfRblToEdit);
-            if (Rbls.Any(b => b != edited && string.Equals(b.Name, Model.Required(r.Body.rblSetting?.Name, "RBL name"), StringComparison.OrdinalIgnoreCase)))
-                throw new Refused($"The RBL '{r.Body.rblSetting.Name}' exists");
+            var name = Model.Required(r.Body.rblSetting?.Name, "RBL name");
+            if (Rbls.Any(b => b != edited && string.Equals(b.Name, name, StringComparison.OrdinalIgnoreCase)))
+                throw new Refused($"The RBL '{name}' exists");
             Rbls[Rbls.IndexOf(edited)] = r.Body.rblSetting;
         })));
 

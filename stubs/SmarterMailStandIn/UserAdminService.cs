@@ -122,11 +122,13 @@ public class UserAdminService : svcUserAdminSoap
             var domain = model.Domain(r.Body.DomainName);
             Model.Find(domain.Users, r.Body.Username, "user");
             domain.Users.Remove(r.Body.Username);
+            foreach (var group in domain.Groups.ToList())
+                domain.Groups[group.Key] = (group.Value.Name, group.Value.UserNames.Where(n => !n.Equals(r.Body.Username, StringComparison.OrdinalIgnoreCase)).ToArray());
         })));
 
     public GetUserResponse GetUser(GetUserRequest r) =>
         new(new(model.Run<UserInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, u =>
-            u.UserInfo = Info(r.Body.EmailAddress.Split('@')[0], model.User(r.Body.EmailAddress)))));
+            u.UserInfo = Info(r.Body.EmailAddress?.Split('@')[0], model.User(r.Body.EmailAddress)))));
 
     public GetLastLoginTimesResponse GetLastLoginTimes(GetLastLoginTimesRequest r) =>
         new(new(model.Run<LastLoginInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, l =>
@@ -137,7 +139,7 @@ public class UserAdminService : svcUserAdminSoap
             s.settingValues = Model.Pairs<ArrayOfString>(model.User(r.Body.EmailAddress).Settings, r.Body.requestedSettings))));
 
     public SetRequestedUserSettingsResponse SetRequestedUserSettings(SetRequestedUserSettingsRequest r) =>
-        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(model.User(r.Body.EmailAddress).Settings, r.Body.newSettings))));
+        new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => Model.SetPairs(model.User(r.Body.EmailAddress).Settings, r.Body.newSettings, '=', typeof(UserInfo), typeof(UserForwardingInfoResult), typeof(UserForwardingInfoResult2)))));
 
     public GetInactiveUsersResponse GetInactiveUsers(GetInactiveUsersRequest r) =>
         new(new(model.Run<InactiveUserResult>(r.Body.AuthUserName, r.Body.AuthPassword, i =>
@@ -178,7 +180,7 @@ public class UserAdminService : svcUserAdminSoap
             var user = model.User(r.Body.Username);
             if (user.Password != r.Body.Password)
                 throw new Refused("Wrong password");
-            l.IsDomainAdmin = user.Settings.GetValueOrDefault("IsDomainAdmin") == "True";
+            l.IsDomainAdmin = Info(r.Body.Username, user).IsDomainAdmin;
         })));
 
     public GetUserStatsResponse GetUserStats(GetUserStatsRequest r) =>

@@ -173,6 +173,14 @@ public class DomainAdminTests
         Assert.False(client.RenameDomain(user, password, "dx.example", "").Result);
         Assert.False(client.GetDKIMCert(user, password, "dx.example").Result);
         Assert.False(client.SetRequestedDomainSettings(user, password, "dx.example", new ArrayOfString { "no pair" }).Result);
+        Assert.False(client.SetRequestedDomainSettings(user, password, "dx.example", new ArrayOfString { "MaxLists=lots" }).Result);
+        Assert.False(client.SetRequestedDomainDefaults(user, password, new ArrayOfString { "ImapPort=none" }).Result);
+        Assert.True(client.GetDomainSettings(user, password, "dx.example").Result);
+        Assert.True(client.GetDomainDefaults(user, password).Result);
+        foreach (var block in client.GetDomainForwarding(user, password, false).Blocks)
+            client.DeleteDomainForwardingBlock(user, password, block.BlockID);
+        Assert.False(client.AddDomainForwardingBlock(user, password, "", new ArrayOfString()).Result);
+        Assert.False(client.AddDomainForwardingBlock(user, password, null, new ArrayOfString()).Result);
         Assert.False(client.UpdateDomain(user, "wrong", "dx.example", "", 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, true, true, true, true, true, true, "").Result);
     }
 }

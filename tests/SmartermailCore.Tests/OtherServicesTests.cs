@@ -56,6 +56,8 @@ public class OtherServicesTests
         Assert.Equal(settings, status.Settings);
 
         Assert.False(update.UpdateAllDomainSettings(new() { Body = new() { AuthUserName = user, AuthPassword = password, newSettings = new() { "NoSuchSetting=1" } } }).Body.UpdateAllDomainSettingsResult.Result);
+        Assert.False(update.UpdateAllDomainSettings(new() { Body = new() { AuthUserName = user, AuthPassword = password, newSettings = new() { "MaxLists=lots" } } }).Body.UpdateAllDomainSettingsResult.Result);
+        Assert.Equal(42, domains.GetDomainSettings(user, password, "g1-one.example").MaxLists);
         Assert.False(update.GetGlobalUpdateStatus(new() { Body = new() { AuthUserName = user, AuthPassword = "wrong" } }).Body.GetGlobalUpdateStatusResult.Result);
     }
 

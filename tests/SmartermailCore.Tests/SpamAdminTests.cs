@@ -102,11 +102,16 @@ public class SpamAdminTests
     [Fact]
     public void RefusesUnknownRblsAndWrongCredentials()
     {
+        foreach (var rbl in client.ListRBLs(user, password).RBLs)
+            client.RemoveRBL(user, password, rbl.Name);
         Assert.False(client.GetRBL(user, password, "no-such-rbl").Result);
         Assert.False(client.EditRBL(user, password, "no-such-rbl", new RBLSetting { Name = "x" }).Result);
         Assert.False(client.RemoveRBL(user, password, "no-such-rbl").Result);
         Assert.False(client.AddRBL(user, password, new RBLSetting { Name = "" }).Result);
+        Assert.False(client.AddRBL(user, password, new RBLSetting()).Result);
         client.AddRBL(user, password, new RBLSetting { Name = "sx-rbl" });
+        Assert.False(client.EditRBL(user, password, "sx-rbl", new RBLSetting()).Result);
+        Assert.Equal(["sx-rbl"], client.ListRBLs(user, password).RBLs.Select(r => r.Name));
         Assert.False(client.AddRBL(user, password, new RBLSetting { Name = "sx-rbl" }).Result);
         Assert.False(client.SetBayesianSettings(user, password, "not settings").Result);
         Assert.False(client.SetDecludeSettings(user, "wrong", new DecludeSettings()).Result);

@@ -200,6 +200,14 @@ public class UserAdminTests
         Assert.False(client.AddUser(user, password, "new", "pw", "unknown.example", "", "", false).Result);
         Assert.False(client.GetUser(user, password, "nobody@" + domain).Result);
         Assert.False(client.GetUser(user, password, "not-an-address").Result);
+        Assert.False(client.GetUser(user, password, null).Result);
+        Assert.False(client.SetRequestedUserSettings(user, password, "jo@" + domain, new ArrayOfString { "FirstName=Jay", "MaxMailboxSize=unlimited" }).Result);
+        Assert.Equal("Jo", client.GetUsers(user, password, domain).Users.Single(u => u.UserName == "jo").FirstName);
+        Assert.True(client.SetRequestedUserSettings(user, password, "jo@" + domain, new ArrayOfString { "IsDomainAdmin=true" }).Result);
+        Assert.True(client.LoginValidated("jo@" + domain, "pw-jo").IsDomainAdmin);
+        Assert.True(client.AddUserGroup(user, password, domain, "all", new ArrayOfString { "jo", "max" }).Result);
+        Assert.True(client.DeleteUser(user, password, "max", domain).Result);
+        Assert.Equal(["jo"], client.GetUserGroupsByDomain(user, password, domain).UserGroups.Single().UserNames);
         Assert.False(client.DeleteUser(user, password, "nobody", domain).Result);
         Assert.False(client.AuthenticateUser("nobody", domain, "pw").Result);
         Assert.False(client.AddUser(user, "wrong", "new", "pw", domain, "", "", false).Result);
