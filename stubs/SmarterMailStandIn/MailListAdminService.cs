@@ -18,14 +18,18 @@ public class MailListAdminService : svcMailListAdminSoap
 
     MailList List(string domainName, string listName) => Model.Find(model.Domain(domainName).Lists, listName, "mailing list");
 
+    // Adds all of them, or none when one is refused.
     static void Add(List<string> subscribers, IEnumerable<string> added)
     {
+        var all = subscribers.ToList();
         foreach (var subscriber in added ?? throw new Refused("No subscribers given"))
         {
-            if (subscribers.Contains(Model.Required(subscriber, "subscriber"), StringComparer.OrdinalIgnoreCase))
+            if (all.Contains(Model.Required(subscriber, "subscriber"), StringComparer.OrdinalIgnoreCase))
                 throw new Refused($"'{subscriber}' is subscribed");
-            subscribers.Add(subscriber);
+            all.Add(subscriber);
         }
+        subscribers.Clear();
+        subscribers.AddRange(all);
     }
 
     static void Remove(List<string> subscribers, string subscriber)
@@ -36,8 +40,10 @@ public class MailListAdminService : svcMailListAdminSoap
 
     static void Replace(List<string> subscribers, ArrayOfString replacement)
     {
+        var replaced = new List<string>();
+        Add(replaced, replacement);
         subscribers.Clear();
-        Add(subscribers, replacement);
+        subscribers.AddRange(replaced);
     }
 
     SubscriberListResult Subscribers(string user, string password, string domainName, string listName, Func<MailList, List<string>> subscribers) =>

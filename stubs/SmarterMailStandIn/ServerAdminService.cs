@@ -14,6 +14,7 @@ public class ServerAdminService : svcServerAdminSoap
     public ServerAdminService(Model model)
     {
         this.model = model;
+        model.Settings["Server:Admins"] = new Dictionary<string, SystemAdmin>(StringComparer.OrdinalIgnoreCase);
     }
 
     GenericResult Run(object body, Action work) => model.Run<GenericResult>(body, _ => work());
@@ -24,9 +25,10 @@ public class ServerAdminService : svcServerAdminSoap
 
     static T Find<T>(List<T> items, Func<T, bool> match, string what) => items.FirstOrDefault(match) ?? throw new Refused($"Unknown {what}");
 
+    // The item counts itself, so that the checks in same run on an empty list too.
     static void AddNew<T>(List<T> items, T item, Func<T, bool> same, string what)
     {
-        if (items.Any(same))
+        if (items.Append(item).Count(same) > 1)
             throw new Refused($"The {what} exists");
         items.Add(item);
     }
@@ -72,7 +74,8 @@ public class ServerAdminService : svcServerAdminSoap
     // Replaces the entry with the same addresses, or removes it when nothing is set for it.
     static void SetEntry<T>(List<T> items, T entry, Func<T, string> ips, bool any)
     {
-        items.RemoveAll(e => ips(e) == ips(entry));
+        var key = ips(entry);
+        items.RemoveAll(e => ips(e) == key);
         if (any)
             items.Add(entry);
     }
@@ -387,25 +390,26 @@ public class ServerAdminService : svcServerAdminSoap
         new(new(model.Run<StringArrayResult>(r.Body, l => l.Values = [.. Items<string>("ReservedDomainNames")])));
 
     public SetReservedDomainNamesResponse SetReservedDomainNames(SetReservedDomainNamesRequest r) =>
-        new(new(Run(r.Body, () =>
-        {
-            Items<string>("ReservedDomainNames").Clear();
-            AddReserved(r.Body.reservedDomainNames);
-        })));
+        new(new(Run(r.Body, () => AddReserved(r.Body.reservedDomainNames, []))));
 
-    void AddReserved(ArrayOfString names)
+    // Adds the names to the list given, which then stands as the reserved names: none is kept when one is refused.
+    void AddReserved(ArrayOfString names, List<string> reserved)
     {
         foreach (var name in names ?? throw new Refused("No domain names given"))
-            AddNew(Items<string>("ReservedDomainNames"), name, n => Same(n, Model.Required(name, "domain name")), $"reserved domain name '{name}'");
+            AddNew(reserved, name, n => Same(n, Model.Required(name, "domain name")), $"reserved domain name '{name}'");
+        model.Settings["Server:ReservedDomainNames"] = reserved;
     }
 
-    public AddReservedDomainNamesResponse AddReservedDomainNames(AddReservedDomainNamesRequest r) => new(new(Run(r.Body, () => AddReserved(r.Body.reservedDomainNames))));
+    public AddReservedDomainNamesResponse AddReservedDomainNames(AddReservedDomainNamesRequest r) =>
+        new(new(Run(r.Body, () => AddReserved(r.Body.reservedDomainNames, [.. Items<string>("ReservedDomainNames")]))));
 
     public RemoveReservedDomainNamesResponse RemoveReservedDomainNames(RemoveReservedDomainNamesRequest r) =>
         new(new(Run(r.Body, () =>
         {
+            var reserved = Items<string>("ReservedDomainNames").ToList();
             foreach (var name in r.Body.reservedDomainNames ?? throw new Refused("No domain names given"))
-                Remove(Items<string>("ReservedDomainNames"), n => Same(n, name), $"reserved domain name '{name}'");
+                Remove(reserved, n => Same(n, name), $"reserved domain name '{name}'");
+            model.Settings["Server:ReservedDomainNames"] = reserved;
         })));
 
     public Task<StartServicesResponse> StartServicesAsync(StartServicesRequest r) => Task.FromResult(StartServices(r));

@@ -221,9 +221,9 @@ public class UserAdminService : svcUserAdminSoap
         new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () =>
         {
             var domain = model.Domain(r.Body.DomainName);
-            if (domain.Groups.Values.Any(g => g.Name == Model.Required(r.Body.UserGroupName, "user group name")))
+            if (domain.Groups.Values.Any(g => g.Name == r.Body.UserGroupName))
                 throw new Refused($"The user group '{r.Body.UserGroupName}' exists");
-            domain.Groups[model.NextId++] = (r.Body.UserGroupName, Members(domain, r.Body.UserNames));
+            domain.Groups[model.NextId++] = (Model.Required(r.Body.UserGroupName, "user group name"), Members(domain, r.Body.UserNames));
         })));
 
     public RemoveUserGroupResponse RemoveUserGroup(RemoveUserGroupRequest r) =>

@@ -138,6 +138,9 @@ public class MailListAdminTests
         Assert.False(client.RemoveSubscriber(user, password, domain, "news", "nobody@x.example").Result);
         client.AddSubscriber(user, password, domain, "news", "a@x.example");
         Assert.False(client.AddSubscriber(user, password, domain, "news", "a@x.example").Result);
+        Assert.False(client.AddSubscriber2(user, password, domain, "news", new ArrayOfString { "b@x.example", "a@x.example" }).Result);
+        Assert.False(client.SetSubscriberList(user, password, domain, "news", new ArrayOfString { "c@x.example", "c@x.example" }).Result);
+        Assert.Equal(["a@x.example"], client.GetSubscriberList(user, password, domain, "news").Subscribers);
         Assert.False(client.AddDefaultSubscriberField(user, password, domain, "", "x").Result);
         Assert.False(client.SetRequestedListSettings(user, password, domain, "news", new ArrayOfString { "IsPublic=1" }).Result);
     }

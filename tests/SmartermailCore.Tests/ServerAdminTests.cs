@@ -118,6 +118,8 @@ public class ServerAdminTests
         var ops = client.ListSystemAdmins(user, password).Admins.Single(a => a.Username == "x6-ops");
         Assert.Equal("Operations", ops.Description);
         Assert.Equal(("127.0.0.0/8", "loopback"), (ops.IPRestrictions.Single().IpAddressOrRange, ops.IPRestrictions.Single().RestrictionDescription));
+        Assert.True(client.AddIPRestrictionToSystemAdmin(user, password, "X6-OPS", "10.0.0.0/8", "office").Result);
+        Assert.Equal(2, client.ListSystemAdmins(user, password).Admins.Single(a => a.Username == "x6-ops").IPRestrictions.Length);
         Assert.True(client.DeleteSystemAdmin(user, password, "x6-audit").Result);
         Assert.DoesNotContain(client.ListSystemAdmins(user, password).Admins, a => a.Username == "x6-audit");
         Assert.False(client.ListSystemAdmins("x6-audit", "audit-pw").Result);
@@ -231,6 +233,10 @@ public class ServerAdminTests
         Assert.Equal(["two.example", "three.example"], client.GetReservedDomainNames(user, password).Values);
         Assert.False(client.AddReservedDomainNames(user, password, new ArrayOfString { "two.example" }).Result);
         Assert.False(client.RemoveReservedDomainNames(user, password, new ArrayOfString { "one.example" }).Result);
+        Assert.False(client.SetReservedDomainNames(user, password, new ArrayOfString { "four.example", "four.example" }).Result);
+        Assert.False(client.AddReservedDomainNames(user, password, new ArrayOfString { "five.example", "two.example" }).Result);
+        Assert.False(client.RemoveReservedDomainNames(user, password, new ArrayOfString { "three.example", "one.example" }).Result);
+        Assert.Equal(["two.example", "three.example"], client.GetReservedDomainNames(user, password).Values);
     }
 
     [Fact]
@@ -250,6 +256,12 @@ public class ServerAdminTests
         Assert.False(client.DeleteHostname(user, password, "127.0.0.99").Result);
         Assert.False(client.AddHostname(user, password, "", "127.0.0.51").Result);
         Assert.False(client.RemoveGateway(user, password, "no-such-guid").Result);
+        foreach (var sender in client.GetGlobalTrustedSenders(user, password).TrustedSenders)
+            client.DeleteGlobalTrustedSender(user, password, sender);
+        Assert.False(client.AddGlobalTrustedSender(user, password, "").Result);
+        foreach (var entry in client.GetBlacklistEntries(user, password).Entries)
+            client.SetBlacklistEntry(user, password, entry.IpAddress, entry.IpRangeStart, entry.IpRangeEnd, false, false, false, false, "");
+        Assert.False(client.SetBlacklistEntry(user, password, "", "", "", true, true, true, true, "no address").Result);
         client.AddGlobalTrustedSender(user, password, "xx-twice.example");
         Assert.False(client.AddGlobalTrustedSender(user, password, "xx-twice.example").Result);
         Assert.False(client.AddSystemAdmin(user, password, user, "pw", "").Result);

@@ -205,6 +205,7 @@ public class UserAdminTests
         Assert.Equal("Jo", client.GetUsers(user, password, domain).Users.Single(u => u.UserName == "jo").FirstName);
         Assert.True(client.SetRequestedUserSettings(user, password, "jo@" + domain, new ArrayOfString { "IsDomainAdmin=true" }).Result);
         Assert.True(client.LoginValidated("jo@" + domain, "pw-jo").IsDomainAdmin);
+        Assert.False(client.AddUserGroup(user, password, domain, "", new ArrayOfString { "jo" }).Result);
         Assert.True(client.AddUserGroup(user, password, domain, "all", new ArrayOfString { "jo", "max" }).Result);
         Assert.True(client.DeleteUser(user, password, "max", domain).Result);
         Assert.Equal(["jo"], client.GetUserGroupsByDomain(user, password, domain).UserGroups.Single().UserNames);
