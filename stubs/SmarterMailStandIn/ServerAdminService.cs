@@ -161,7 +161,7 @@ public class ServerAdminService : svcServerAdminSoap
 
     public AddIncomingGatewayResponse AddIncomingGateway(AddIncomingGatewayRequest r) =>
         new(new(Run(r.Body, () => AddNew(Items<IncomingGatewayInfo>("IncomingGateways"), new IncomingGatewayInfo { Guid = Guid.NewGuid().ToString(), Attributes = r.Body.newIncomingGateway },
-            g => Same(g.Attributes.Address, Model.Required(r.Body.newIncomingGateway?.Address, "gateway address")), "incoming gateway"))));
+            g => Same(Model.Required(r.Body.newIncomingGateway?.Address, "gateway address"), g.Attributes.Address), "incoming gateway"))));
 
     public GetIncomingGatewayResponse GetIncomingGateway(GetIncomingGatewayRequest r) =>
         new(new(model.Run<IncomingGatewayResult>(r.Body, g => g.IncomingGateway = Find(Items<IncomingGatewayInfo>("IncomingGateways"), i => i.Guid == r.Body.guid, $"incoming gateway '{r.Body.guid}'"))));

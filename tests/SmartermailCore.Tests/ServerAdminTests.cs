@@ -262,6 +262,9 @@ public class ServerAdminTests
         foreach (var entry in client.GetBlacklistEntries(user, password).Entries)
             client.SetBlacklistEntry(user, password, entry.IpAddress, entry.IpRangeStart, entry.IpRangeEnd, false, false, false, false, "");
         Assert.False(client.SetBlacklistEntry(user, password, "", "", "", true, true, true, true, "no address").Result);
+        foreach (var gateway in client.ListIncomingGateways(user, password).IncomingGateways)
+            client.RemoveIncomingGateway(user, password, gateway.Guid);
+        Assert.False(client.AddIncomingGateway(user, password, null).Result);
         client.AddGlobalTrustedSender(user, password, "xx-twice.example");
         Assert.False(client.AddGlobalTrustedSender(user, password, "xx-twice.example").Result);
         Assert.False(client.AddSystemAdmin(user, password, user, "pw", "").Result);
