@@ -98,8 +98,9 @@ public class DomainAdminService : svcDomainAdminSoap
         var b = r.Body;
         return new(new(Run(b.AuthUserName, b.AuthPassword, () =>
         {
+            var path = Model.Required(b.NewDomainPath, "new domain path");
             Rename(b.OldDomainName, b.NewDomainName);
-            model.Domains[b.NewDomainName].Settings["Path"] = Model.Required(b.NewDomainPath, "new domain path");
+            model.Domains[b.NewDomainName].Settings["Path"] = path;
         })));
     }
 

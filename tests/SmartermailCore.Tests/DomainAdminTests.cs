@@ -171,6 +171,7 @@ public class DomainAdminTests
         Assert.False(client.GetDomainInfo(user, password, "unknown.example").Result);
         Assert.False(client.DeleteDomain(user, password, "unknown.example", false).Result);
         Assert.False(client.RenameDomain(user, password, "dx.example", "").Result);
+        Assert.False(client.UpdateDomainNameAndPath(user, password, "dx.example", "dx-moved.example", "").Result);
         Assert.False(client.GetDKIMCert(user, password, "dx.example").Result);
         Assert.False(client.SetRequestedDomainSettings(user, password, "dx.example", new ArrayOfString { "no pair" }).Result);
         Assert.False(client.SetRequestedDomainSettings(user, password, "dx.example", new ArrayOfString { "MaxLists=lots" }).Result);
