@@ -21,8 +21,8 @@ public class DomainAdminService : svcDomainAdminSoap
 
     void Add(object body, string name, string admin, string adminPassword, string firstName, string lastName, string ip)
     {
-        if (model.Domains.ContainsKey(Model.Required(name, "domain name")))
-            throw new Refused($"The domain '{name}' exists");
+        if (InUse(Model.Required(name, "domain name")))
+            throw new Refused($"The name '{name}' is in use");
         var domain = new Domain();
         foreach (var setting in model.DomainDefaults)
             domain.Settings[setting.Key] = setting.Value;
@@ -38,11 +38,14 @@ public class DomainAdminService : svcDomainAdminSoap
         model.Domains[name] = domain;
     }
 
+    // A domain's name, or an alias of one.
+    bool InUse(string name) => model.Domains.ContainsKey(name) || model.Domains.Values.Any(d => d.Aliases.Contains(name, StringComparer.OrdinalIgnoreCase));
+
     void Rename(string oldName, string newName)
     {
         var domain = model.Domain(oldName);
-        if (model.Domains.ContainsKey(Model.Required(newName, "new domain name")))
-            throw new Refused($"The domain '{newName}' exists");
+        if (InUse(Model.Required(newName, "new domain name")))
+            throw new Refused($"The name '{newName}' is in use");
         model.Domains.Remove(oldName);
         model.Domains[newName] = domain;
     }
@@ -233,7 +236,10 @@ public class DomainAdminService : svcDomainAdminSoap
         new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () =>
         {
             var block = Block((id, _) => id == r.Body.blockID, r.Body.blockID.ToString());
-            model.ForwardingBlocks[block.Key] = (Model.Required(r.Body.targetAddress, "target address"), r.Body.domains?.ToArray() ?? []);
+            var target = Model.Required(r.Body.targetAddress, "target address");
+            if (model.ForwardingBlocks.Any(b => b.Key != block.Key && b.Value.TargetAddress == target))
+                throw new Refused($"A forwarding block for '{target}' exists");
+            model.ForwardingBlocks[block.Key] = (target, r.Body.domains?.ToArray() ?? []);
         })));
 
     public SetDomainForwardingBlockByTargetAddressResponse SetDomainForwardingBlockByTargetAddress(SetDomainForwardingBlockByTargetAddressRequest r) =>

@@ -172,8 +172,11 @@ public class ServerAdminService : svcServerAdminSoap
     public UpdateIncomingGatewayResponse UpdateIncomingGateway(UpdateIncomingGatewayRequest r) =>
         new(new(Run(r.Body, () =>
         {
-            Model.Required(r.Body.updatedIncomingGateway?.Address, "gateway address");
-            Find(Items<IncomingGatewayInfo>("IncomingGateways"), i => i.Guid == r.Body.guid, $"incoming gateway '{r.Body.guid}'").Attributes = r.Body.updatedIncomingGateway;
+            var address = Model.Required(r.Body.updatedIncomingGateway?.Address, "gateway address");
+            var gateways = Items<IncomingGatewayInfo>("IncomingGateways");
+            if (gateways.Any(i => i.Guid != r.Body.guid && Same(i.Attributes.Address, address)))
+                throw new Refused("The incoming gateway exists");
+            Find(gateways, i => i.Guid == r.Body.guid, $"incoming gateway '{r.Body.guid}'").Attributes = r.Body.updatedIncomingGateway;
         })));
 
     public RemoveIncomingGatewayResponse RemoveIncomingGateway(RemoveIncomingGatewayRequest r) =>
@@ -239,6 +242,8 @@ public class ServerAdminService : svcServerAdminSoap
             var gateways = Items<Gateway>("Gateways");
             var updated = Model.Copy<Gateway>(r.Body);
             Model.Required(updated.Address, "gateway address");
+            if (gateways.Any(g => g.Guid != r.Body.guid && Same(g.Address, updated.Address)))
+                throw new Refused("The gateway exists");
             gateways[gateways.IndexOf(Find(gateways, i => i.Guid == r.Body.guid, $"gateway '{r.Body.guid}'"))] = updated;
         })));
 

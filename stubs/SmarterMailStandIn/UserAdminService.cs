@@ -239,6 +239,8 @@ public class UserAdminService : svcUserAdminSoap
         {
             var domain = model.Domain(r.Body.DomainName);
             Group(domain, r.Body.UserGroupID);
+            if (domain.Groups.Any(g => g.Key != r.Body.UserGroupID && g.Value.Name == r.Body.UserGroupName))
+                throw new Refused($"The user group '{r.Body.UserGroupName}' exists");
             domain.Groups[r.Body.UserGroupID] = (Model.Required(r.Body.UserGroupName, "user group name"), Members(domain, r.Body.UserNames));
         })));
 

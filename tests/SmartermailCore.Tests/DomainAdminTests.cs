@@ -182,6 +182,10 @@ public class DomainAdminTests
             client.DeleteDomainForwardingBlock(user, password, block.BlockID);
         Assert.False(client.AddDomainForwardingBlock(user, password, "", new ArrayOfString()).Result);
         Assert.False(client.AddDomainForwardingBlock(user, password, null, new ArrayOfString()).Result);
+        client.AddDomainForwardingBlock(user, password, "dx-a@target.example", new ArrayOfString());
+        client.AddDomainForwardingBlock(user, password, "dx-b@target.example", new ArrayOfString());
+        var a = client.GetDomainForwardingBlockByTargetAddress(user, password, "dx-a@target.example").Block.BlockID;
+        Assert.False(client.SetDomainForwardingBlock(user, password, a, "dx-b@target.example", new ArrayOfString()).Result);
         Assert.False(client.UpdateDomain(user, "wrong", "dx.example", "", 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, true, true, true, true, true, true, "").Result);
     }
 }

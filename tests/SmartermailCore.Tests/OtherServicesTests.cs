@@ -35,6 +35,9 @@ public class OtherServicesTests
 
         Assert.False(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-y.example" } }).Body.AddDomainAliasResult.Result);
         Assert.False(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "unknown.example", DomainAliasName = "a1-z.example" } }).Body.AddDomainAliasResult.Result);
+        Assert.False(DomainAdminTests.AddDomain(domains, user, password, "a1-y.example").Result);
+        DomainAdminTests.AddDomain(domains, user, password, "a1-other.example");
+        Assert.False(domains.RenameDomain(user, password, "a1-other.example", "a1-y.example").Result);
         Assert.False(aliases.DeleteDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-x.example" } }).Body.DeleteDomainAliasResult.Result);
         Assert.False(aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = "wrong", DomainName = "a1.example" } }).Body.GetAliasesResult.Result);
     }

@@ -265,6 +265,14 @@ public class ServerAdminTests
         foreach (var gateway in client.ListIncomingGateways(user, password).IncomingGateways)
             client.RemoveIncomingGateway(user, password, gateway.Guid);
         Assert.False(client.AddIncomingGateway(user, password, null).Result);
+        client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "xx-in-a.example" });
+        client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "xx-in-b.example" });
+        var incoming = client.ListIncomingGateways(user, password).IncomingGateways.Single(g => g.Attributes.Address == "xx-in-a.example").Guid;
+        Assert.False(client.UpdateIncomingGateway(user, password, incoming, new IncomingGatewayAttributes { Address = "xx-in-b.example" }).Result);
+        client.AddGateway(user, password, "xx-out-a.example", true);
+        client.AddGateway(user, password, "xx-out-b.example", true);
+        var outgoing = client.ListGateways(user, password).Gateways.Single(g => g.Address == "xx-out-a.example").Guid;
+        Assert.False(client.UpdateGateway(user, password, outgoing, "xx-out-b.example", true, false, "", "", "").Result);
         client.AddGlobalTrustedSender(user, password, "xx-twice.example");
         Assert.False(client.AddGlobalTrustedSender(user, password, "xx-twice.example").Result);
         Assert.False(client.AddSystemAdmin(user, password, user, "pw", "").Result);

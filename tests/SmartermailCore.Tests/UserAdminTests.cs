@@ -207,6 +207,10 @@ public class UserAdminTests
         Assert.True(client.LoginValidated("jo@" + domain, "pw-jo").IsDomainAdmin);
         Assert.False(client.AddUserGroup(user, password, domain, "", new ArrayOfString { "jo" }).Result);
         Assert.True(client.AddUserGroup(user, password, domain, "all", new ArrayOfString { "jo", "max" }).Result);
+        Assert.True(client.AddUserGroup(user, password, domain, "some", new ArrayOfString()).Result);
+        var some = client.GetUserGroupsByDomain(user, password, domain).UserGroups.Single(g => g.UserGroupName == "some").UserGroupID;
+        Assert.False(client.UpdateUserGroup(user, password, domain, some, "all", new ArrayOfString()).Result);
+        client.RemoveUserGroup(user, password, domain, some);
         Assert.True(client.DeleteUser(user, password, "max", domain).Result);
         Assert.Equal(["jo"], client.GetUserGroupsByDomain(user, password, domain).UserGroups.Single().UserNames);
         Assert.False(client.DeleteUser(user, password, "nobody", domain).Result);
