@@ -121,6 +121,8 @@ public class UserAdminService : svcUserAdminSoap
         {
             var domain = model.Domain(r.Body.DomainName);
             Model.Find(domain.Users, r.Body.Username, "user");
+            if (string.Equals(domain.Settings["PrimaryDomainAdmin"], r.Body.Username, StringComparison.OrdinalIgnoreCase))
+                throw new Refused($"'{r.Body.Username}' is the primary domain admin");
             domain.Users.Remove(r.Body.Username);
             foreach (var group in domain.Groups.ToList())
                 domain.Groups[group.Key] = (group.Value.Name, group.Value.UserNames.Where(n => !n.Equals(r.Body.Username, StringComparison.OrdinalIgnoreCase)).ToArray());

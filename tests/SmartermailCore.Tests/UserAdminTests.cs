@@ -214,6 +214,7 @@ public class UserAdminTests
         Assert.True(client.DeleteUser(user, password, "max", domain).Result);
         Assert.Equal(["jo"], client.GetUserGroupsByDomain(user, password, domain).UserGroups.Single().UserNames);
         Assert.False(client.DeleteUser(user, password, "nobody", domain).Result);
+        Assert.False(client.DeleteUser(user, password, "admin", domain).Result);
         Assert.False(client.AuthenticateUser("nobody", domain, "pw").Result);
         Assert.False(client.AddUser(user, "wrong", "new", "pw", domain, "", "", false).Result);
         Assert.Null(client.GetMigrationStatus(user, "wrong"));
