@@ -82,7 +82,7 @@ public class DomainAdminService : svcDomainAdminSoap
     static PropertyItem Item(string name, Dictionary<string, string> properties, ArrayOfString keys) =>
         new() { Name = name, Properties = Model.Pairs<ArrayOfString>(properties, keys) };
 
-    static int Logins(Domain domain, DateTime start, DateTime end) => domain.Users.Values.Sum(u => u.Logins.Count(t => t >= start && t <= end));
+    static int Logins(Domain domain, DateTime start, DateTime end) => domain.Users.Values.Sum(u => u.Logins.Count(t => t >= start.ToUniversalTime() && t <= end.ToUniversalTime()));
 
     public AddDomainResponse AddDomain(AddDomainRequest r)
     {

@@ -134,7 +134,7 @@ public class UserAdminService : svcUserAdminSoap
 
     public GetLastLoginTimesResponse GetLastLoginTimes(GetLastLoginTimesRequest r) =>
         new(new(model.Run<LastLoginInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, l =>
-            l.LoginTimes = [.. model.User(r.Body.EmailAddress).Logins.Where(t => (r.Body.DateStart == null || t >= r.Body.DateStart) && (r.Body.DateEnd == null || t <= r.Body.DateEnd))])));
+            l.LoginTimes = [.. model.User(r.Body.EmailAddress).Logins.Where(t => (r.Body.DateStart == null || t >= r.Body.DateStart?.ToUniversalTime()) && (r.Body.DateEnd == null || t <= r.Body.DateEnd?.ToUniversalTime()))])));
 
     public GetRequestedUserSettingsResponse GetRequestedUserSettings(GetRequestedUserSettingsRequest r) =>
         new(new(model.Run<SettingsRequestResult>(r.Body.AuthUserName, r.Body.AuthPassword, s =>
@@ -145,7 +145,7 @@ public class UserAdminService : svcUserAdminSoap
 
     public GetInactiveUsersResponse GetInactiveUsers(GetInactiveUsersRequest r) =>
         new(new(model.Run<InactiveUserResult>(r.Body.AuthUserName, r.Body.AuthPassword, i =>
-            i.EmailAddresses = [.. model.Domains.SelectMany(d => d.Value.Users.Where(u => !u.Value.Logins.Any(t => t >= r.Body.date)).Select(u => $"{u.Key}@{d.Key}"))])));
+            i.EmailAddresses = [.. model.Domains.SelectMany(d => d.Value.Users.Where(u => !u.Value.Logins.Any(t => t >= r.Body.date.ToUniversalTime())).Select(u => $"{u.Key}@{d.Key}"))])));
 
     public GetUserForwardingInfo2Response GetUserForwardingInfo2(GetUserForwardingInfo2Request r) =>
         new(new(model.Run<UserForwardingInfoResult2>(r.Body.AuthUserName, r.Body.AuthPassword, f =>
@@ -187,7 +187,7 @@ public class UserAdminService : svcUserAdminSoap
 
     public GetUserStatsResponse GetUserStats(GetUserStatsRequest r) =>
         new(new(model.Run<StatInfoResult>(r.Body.AuthUserName, r.Body.AuthPassword, s =>
-            s.LoginCount = model.User(r.Body.EmailAddress).Logins.Count(t => t >= r.Body.Start && t <= r.Body.End))));
+            s.LoginCount = model.User(r.Body.EmailAddress).Logins.Count(t => t >= r.Body.Start.ToUniversalTime() && t <= r.Body.End.ToUniversalTime()))));
 
     public ToggleActiveSyncResponse ToggleActiveSync(ToggleActiveSyncRequest r) =>
         new(new(Run(r.Body.AuthUserName, r.Body.AuthPassword, () => model.User(r.Body.EmailAddress).ActiveSync = r.Body.Enabled)));

@@ -121,6 +121,7 @@ public class UserAdminTests
         client.AuthenticateUser("jo", domain, "pw-jo");
         Assert.Equal(2, client.GetUserStats(user, password, "jo@" + domain, before, DateTime.UtcNow.AddMinutes(1)).LoginCount);
         Assert.Equal(0, client.GetUserStats(user, password, "max@" + domain, before, DateTime.UtcNow.AddMinutes(1)).LoginCount);
+        Assert.Equal(2, client.GetUserStats(user, password, "jo@" + domain, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1)).LoginCount);
         Assert.Equal(250, client.GetUserQuotas(user, password, domain).Quotas.Single(q => q.UserName == "max").MaxMailboxSize);
         Assert.Equal(2, client.GetLastLoginTimes(user, password, "jo@" + domain, before, null).LoginTimes.Count);
         Assert.Empty(client.GetLastLoginTimes(user, password, "jo@" + domain, null, before).LoginTimes);
