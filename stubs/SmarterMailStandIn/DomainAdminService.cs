@@ -44,7 +44,7 @@ public class DomainAdminService : svcDomainAdminSoap
     void Rename(string oldName, string newName)
     {
         var domain = model.Domain(oldName);
-        if (InUse(Model.Required(newName, "new domain name")))
+        if (InUse(Model.Required(newName, "new domain name")) && model.Domains.GetValueOrDefault(newName) != domain)
             throw new Refused($"The name '{newName}' is in use");
         model.Domains.Remove(oldName);
         model.Domains[newName] = domain;

@@ -55,6 +55,8 @@ public class DomainAdminTests
         Assert.True(client.UpdateDomainNameAndPath(user, password, "d1-two.example", "d1-moved.example", "/mail/moved").Result);
         Assert.True(client.ReloadDomain(user, password, "d1-moved.example").Result);
         Assert.Equal("/mail/moved", client.GetDomainInfo(user, password, "d1-moved.example").Path);
+        Assert.True(client.UpdateDomainNameAndPath(user, password, "d1-moved.example", "d1-moved.example", "/mail/other").Result);
+        Assert.Equal("/mail/other", client.GetDomainInfo(user, password, "d1-moved.example").Path);
         var names = client.GetAllDomains(user, password).DomainNames;
         Assert.Contains("d1-renamed.example", names);
         Assert.DoesNotContain("d1-one.example", names);
