@@ -21,7 +21,7 @@ public class DomainAdminService : svcDomainAdminSoap
 
     void Add(object body, string name, string admin, string adminPassword, string firstName, string lastName, string ip)
     {
-        if (InUse(Model.Required(name, "domain name")))
+        if (model.InUse(Model.Required(name, "domain name")))
             throw new Refused($"The name '{name}' is in use");
         var domain = new Domain();
         foreach (var setting in model.DomainDefaults)
@@ -38,13 +38,10 @@ public class DomainAdminService : svcDomainAdminSoap
         model.Domains[name] = domain;
     }
 
-    // A domain's name, or an alias of one.
-    bool InUse(string name) => model.Domains.ContainsKey(name) || model.Domains.Values.Any(d => d.Aliases.Contains(name, StringComparer.OrdinalIgnoreCase));
-
     void Rename(string oldName, string newName)
     {
         var domain = model.Domain(oldName);
-        if (InUse(Model.Required(newName, "new domain name")) && model.Domains.GetValueOrDefault(newName) != domain)
+        if (model.InUse(Model.Required(newName, "new domain name")) && model.Domains.GetValueOrDefault(newName) != domain)
             throw new Refused($"The name '{newName}' is in use");
         model.Domains.Remove(oldName);
         model.Domains[newName] = domain;

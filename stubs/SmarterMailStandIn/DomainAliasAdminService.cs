@@ -16,7 +16,7 @@ public class DomainAliasAdminService : svcDomainAliasAdminSoap
     GenericResult Add(string user, string password, string domainName, string alias) => model.Run<GenericResult>(user, password, _ =>
     {
         var domain = model.Domain(domainName);
-        if (model.Domains.ContainsKey(Model.Required(alias, "domain alias name")) || model.Domains.Values.Any(d => d.Aliases.Contains(alias, StringComparer.OrdinalIgnoreCase)))
+        if (model.InUse(Model.Required(alias, "domain alias name")))
             throw new Refused($"The name '{alias}' is in use");
         domain.Aliases.Add(alias);
     });

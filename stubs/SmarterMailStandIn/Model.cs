@@ -128,6 +128,9 @@ public class Model
 
     public Domain Domain(string name) => Find(Domains, name, "domain");
 
+    // A domain's name, or an alias of one.
+    public bool InUse(string name) => Domains.ContainsKey(name) || Domains.Values.Any(d => d.Aliases.Contains(name, StringComparer.OrdinalIgnoreCase));
+
     public User User(string emailAddress)
     {
         var parts = Required(emailAddress, "email address").Split('@');
