@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Threading.Tasks;
 
 namespace SmartermailCore.GlobalUpdate;

@@ -1,7 +1,5 @@
 namespace SmartermailCore.MailListAdmin {
     using System.Runtime.Serialization;
-    using System.ServiceModel;
-    using System.ServiceModel.Channels;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1246,7 +1246,7 @@ namespace SmartermailCore.SpamAdmin
                 BasicHttpBinding basicHttpBinding = new BasicHttpBinding();
                 basicHttpBinding.MaxBufferSize = int.MaxValue;
                 basicHttpBinding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
-                basicHttpBinding.MaxReceivedMessageSize = 2147483647L;
+                basicHttpBinding.MaxReceivedMessageSize = int.MaxValue;
                 basicHttpBinding.AllowCookies = true;
                 basicHttpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
                 return basicHttpBinding;
@@ -1260,7 +1260,7 @@ namespace SmartermailCore.SpamAdmin
             HttpsTransportBindingElement transportBindingElement = new HttpsTransportBindingElement();
             transportBindingElement.AllowCookies = true;
             transportBindingElement.MaxBufferSize = int.MaxValue;
-            transportBindingElement.MaxReceivedMessageSize = 2147483647L;
+            transportBindingElement.MaxReceivedMessageSize = int.MaxValue;
             customBinding.Elements.Add(transportBindingElement);
             return customBinding;
         }

@@ -1,6 +1,3 @@
-using System.ServiceModel;
-using SmartermailCore.UserAdmin;
-
 namespace SmartermailCore.UserAdmin {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
