@@ -38,7 +38,7 @@ public class MailListAdminTests
     public void ConnectsOverEachEndpointAndRefusesAWrongPassword(EndpointConfiguration configuration)
     {
         var each = Client(configuration);
-        var domain = Domain("m0-" + configuration + ".example");
+        var domain = Domain("connect-" + configuration + ".example");
         Assert.Equal(2, each.GetMailingListsByDomain(user, password, domain).Lists.Length);
         var wrong = each.GetMailingListsByDomain(user, "wrong", domain);
         Assert.False(wrong.Result);
@@ -48,7 +48,7 @@ public class MailListAdminTests
     [Fact]
     public void AddsListsDeletesThemAndKeepsTheirSettings()
     {
-        var domain = Domain("m1.example");
+        var domain = Domain("lists.example");
         var news = client.GetMailingListsByDomain(user, password, domain).Lists.Single(l => l.ListName == "news");
         Assert.Equal(("admin@" + domain, "News"), (news.Moderator, news.Description));
         Assert.Equal("lists@" + domain, client.GetListCommandAddress(user, password, domain).CommandAddress);
@@ -69,7 +69,7 @@ public class MailListAdminTests
     [Fact]
     public void KeepsSubscribers()
     {
-        var domain = Domain("m2.example");
+        var domain = Domain("subscribers.example");
         Assert.True(client.AddSubscriber(user, password, domain, "news", "a@x.example").Result);
         Assert.True(client.AddSubscriber2(user, password, domain, "news", new ArrayOfString { "b@x.example", "c@x.example" }).Result);
         Assert.True(client.RemoveSubscriber(user, password, domain, "news", "b@x.example").Result);
@@ -83,7 +83,7 @@ public class MailListAdminTests
     [Fact]
     public void KeepsDigestSubscribers()
     {
-        var domain = Domain("m3.example");
+        var domain = Domain("digests.example");
         Assert.True(client.AddDigestSubscriber(user, password, domain, "news", "a@x.example").Result);
         Assert.True(client.AddDigestSubscriber(user, password, domain, "news", "b@x.example").Result);
         Assert.True(client.RemoveDigestSubscriber(user, password, domain, "news", "a@x.example").Result);
@@ -98,7 +98,7 @@ public class MailListAdminTests
     [Fact]
     public void KeepsPosterWhiteAndKillLists()
     {
-        var domain = Domain("m4.example");
+        var domain = Domain("posters.example");
         Assert.True(client.SetPosterWhiteList(user, password, domain, "news", new ArrayOfString { "good@x.example", "fine@x.example" }).Result);
         Assert.True(client.SetPosterKillList(user, password, domain, "news", new ArrayOfString { "bad@x.example" }).Result);
         Assert.Equal(["good@x.example", "fine@x.example"], client.GetPosterWhiteList(user, password, domain, "news").Subscribers);
@@ -109,7 +109,7 @@ public class MailListAdminTests
     [Fact]
     public void KeepsSubscriberFields()
     {
-        var domain = Domain("m5.example");
+        var domain = Domain("fields.example");
         Assert.True(client.AddDefaultSubscriberField(user, password, domain, "city", "unknown").Result);
         Assert.True(client.AddDefaultSubscriberField(user, password, domain, "age", "0").Result);
         Assert.True(client.AddDefaultSubscriberField(user, password, domain, "pet", "none").Result);
@@ -130,7 +130,7 @@ public class MailListAdminTests
     [Fact]
     public void RefusesUnknownAndDuplicateListsAndSubscribers()
     {
-        var domain = Domain("mx.example");
+        var domain = Domain("refused-lists.example");
         Assert.False(client.AddList(user, password, domain, "news", "", "").Result);
         Assert.False(client.AddList(user, password, "unknown.example", "news", "", "").Result);
         Assert.False(client.DeleteList(user, password, domain, "unknown").Result);

@@ -23,36 +23,36 @@ public class OtherServicesTests
     public void AddsListsAndDeletesDomainAliases()
     {
         var aliases = standIn.Channel<svcDomainAliasAdminSoap>("svcDomainAliasAdmin");
-        DomainAdminTests.AddDomain(domains, user, password, "a1.example");
-        Assert.True(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-x.example" } }).Body.AddDomainAliasResult.Result);
-        Assert.True(aliases.AddDomainAliasWithoutMxCheck(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-y.example" } }).Body.AddDomainAliasWithoutMxCheckResult.Result);
-        Assert.Equal(["a1-x.example", "a1-y.example"], aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example" } }).Body.GetAliasesResult.DomainAliasNames);
-        Assert.Contains(domains.GetAllDomainAliases(user, password).DomainAliases, a => (a.DomainName, a.AliasName) == ("a1.example", "a1-y.example"));
-        Assert.Equal(2, domains.GetDomainCounts(user, password, "a1.example").DomainAliasCount);
+        DomainAdminTests.AddDomain(domains, user, password, "aliased.example");
+        Assert.True(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example", DomainAliasName = "aliased-x.example" } }).Body.AddDomainAliasResult.Result);
+        Assert.True(aliases.AddDomainAliasWithoutMxCheck(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example", DomainAliasName = "aliased-y.example" } }).Body.AddDomainAliasWithoutMxCheckResult.Result);
+        Assert.Equal(["aliased-x.example", "aliased-y.example"], aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example" } }).Body.GetAliasesResult.DomainAliasNames);
+        Assert.Contains(domains.GetAllDomainAliases(user, password).DomainAliases, a => (a.DomainName, a.AliasName) == ("aliased.example", "aliased-y.example"));
+        Assert.Equal(2, domains.GetDomainCounts(user, password, "aliased.example").DomainAliasCount);
 
-        Assert.True(aliases.DeleteDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-x.example" } }).Body.DeleteDomainAliasResult.Result);
-        Assert.Equal(["a1-y.example"], aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example" } }).Body.GetAliasesResult.DomainAliasNames);
+        Assert.True(aliases.DeleteDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example", DomainAliasName = "aliased-x.example" } }).Body.DeleteDomainAliasResult.Result);
+        Assert.Equal(["aliased-y.example"], aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example" } }).Body.GetAliasesResult.DomainAliasNames);
 
-        Assert.False(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-y.example" } }).Body.AddDomainAliasResult.Result);
-        Assert.False(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "unknown.example", DomainAliasName = "a1-z.example" } }).Body.AddDomainAliasResult.Result);
-        Assert.False(DomainAdminTests.AddDomain(domains, user, password, "a1-y.example").Result);
-        DomainAdminTests.AddDomain(domains, user, password, "a1-other.example");
-        Assert.False(domains.RenameDomain(user, password, "a1-other.example", "a1-y.example").Result);
-        Assert.False(aliases.DeleteDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "a1.example", DomainAliasName = "a1-x.example" } }).Body.DeleteDomainAliasResult.Result);
-        Assert.False(aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = "wrong", DomainName = "a1.example" } }).Body.GetAliasesResult.Result);
+        Assert.False(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example", DomainAliasName = "aliased-y.example" } }).Body.AddDomainAliasResult.Result);
+        Assert.False(aliases.AddDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "unknown.example", DomainAliasName = "aliased-z.example" } }).Body.AddDomainAliasResult.Result);
+        Assert.False(DomainAdminTests.AddDomain(domains, user, password, "aliased-y.example").Result);
+        DomainAdminTests.AddDomain(domains, user, password, "aliased-other.example");
+        Assert.False(domains.RenameDomain(user, password, "aliased-other.example", "aliased-y.example").Result);
+        Assert.False(aliases.DeleteDomainAlias(new() { Body = new() { AuthUserName = user, AuthPassword = password, DomainName = "aliased.example", DomainAliasName = "aliased-x.example" } }).Body.DeleteDomainAliasResult.Result);
+        Assert.False(aliases.GetAliases(new() { Body = new() { AuthUserName = user, AuthPassword = "wrong", DomainName = "aliased.example" } }).Body.GetAliasesResult.Result);
     }
 
     [Fact]
     public void UpdatesTheSettingsOfEveryDomain()
     {
         var update = standIn.Channel<svcGlobalUpdateSoap>("svcGlobalUpdate");
-        DomainAdminTests.AddDomain(domains, user, password, "g1-one.example");
-        DomainAdminTests.AddDomain(domains, user, password, "g1-two.example");
+        DomainAdminTests.AddDomain(domains, user, password, "global-one.example");
+        DomainAdminTests.AddDomain(domains, user, password, "global-two.example");
         Assert.Contains("MaxLists", update.ListGlobalUpdateFields(new() { Body = new() { AuthUserName = user, AuthPassword = password } }).Body.ListGlobalUpdateFieldsResult.Fields);
 
         var settings = new GlobalUpdate.ArrayOfString { "MaxLists=42", "ShowSpamMenu=False" };
         Assert.True(update.UpdateAllDomainSettings(new() { Body = new() { AuthUserName = user, AuthPassword = password, newSettings = settings } }).Body.UpdateAllDomainSettingsResult.Result);
-        foreach (var domain in new[] { "g1-one.example", "g1-two.example" })
+        foreach (var domain in new[] { "global-one.example", "global-two.example" })
             Assert.Equal((42, false), (domains.GetDomainSettings(user, password, domain).MaxLists, domains.GetDomainSettings(user, password, domain).ShowSpamMenu));
         var status = update.GetGlobalUpdateStatus(new() { Body = new() { AuthUserName = user, AuthPassword = password } }).Body.GetGlobalUpdateStatusResult;
         Assert.Equal(("Completed", domains.GetAllDomains(user, password).DomainNames.Count), (status.Status, status.DomainCount));
@@ -60,7 +60,7 @@ public class OtherServicesTests
 
         Assert.False(update.UpdateAllDomainSettings(new() { Body = new() { AuthUserName = user, AuthPassword = password, newSettings = new() { "NoSuchSetting=1" } } }).Body.UpdateAllDomainSettingsResult.Result);
         Assert.False(update.UpdateAllDomainSettings(new() { Body = new() { AuthUserName = user, AuthPassword = password, newSettings = new() { "MaxLists=lots" } } }).Body.UpdateAllDomainSettingsResult.Result);
-        Assert.Equal(42, domains.GetDomainSettings(user, password, "g1-one.example").MaxLists);
+        Assert.Equal(42, domains.GetDomainSettings(user, password, "global-one.example").MaxLists);
         Assert.False(update.GetGlobalUpdateStatus(new() { Body = new() { AuthUserName = user, AuthPassword = "wrong" } }).Body.GetGlobalUpdateStatusResult.Result);
     }
 

@@ -50,11 +50,11 @@ public class ServerAdminTests
     [Fact]
     public void KeepsPortsAndTheirAddresses()
     {
-        var smtp = client.AddServerPort(user, password, "SMTP", "", "None", "x2-smtp", 2525, "Plain SMTP").PortId;
-        var imap = client.AddServerPort(user, password, "IMAP", "/certs/imap.pfx", "SSL", "x2-imap", 993, "IMAP over TLS").PortId;
+        var smtp = client.AddServerPort(user, password, "SMTP", "", "None", "port-smtp", 2525, "Plain SMTP").PortId;
+        var imap = client.AddServerPort(user, password, "IMAP", "/certs/imap.pfx", "SSL", "port-imap", 993, "IMAP over TLS").PortId;
         Assert.NotEqual(smtp, imap);
         var listed = client.ListServerPorts(user, password).Ports.Single(p => p.Id == imap);
-        Assert.Equal(("IMAP", "/certs/imap.pfx", "SSL", "x2-imap", 993, "IMAP over TLS"), (listed.Protocol, listed.CertificatePath, listed.Encryption, listed.Name, listed.Port, listed.Description));
+        Assert.Equal(("IMAP", "/certs/imap.pfx", "SSL", "port-imap", 993, "IMAP over TLS"), (listed.Protocol, listed.CertificatePath, listed.Encryption, listed.Name, listed.Port, listed.Description));
 
         Assert.True(client.AssignPortToIP(user, password, smtp, "127.0.0.10").Result);
         Assert.True(client.AssignPortToIP(user, password, imap, "127.0.0.10").Result);
@@ -78,14 +78,14 @@ public class ServerAdminTests
     [Fact]
     public void KeepsOutgoingGateways()
     {
-        Assert.True(client.AddGateway(user, password, "x4-plain.example", true).Result);
-        Assert.True(client.AddSmarterMailGateway(user, password, "x4-sm.example", false, "https://x4-sm.example", "relay", "pw").Result);
+        Assert.True(client.AddGateway(user, password, "gateway-plain.example", true).Result);
+        Assert.True(client.AddSmarterMailGateway(user, password, "gateway-sm.example", false, "https://gateway-sm.example", "relay", "pw").Result);
         var gateways = client.ListGateways(user, password).Gateways;
-        var sm = gateways.Single(g => g.Address == "x4-sm.example");
-        Assert.Equal((false, true, "https://x4-sm.example", "relay"), (sm.Enabled, sm.IsSmarterMailServer, sm.SmUrl, sm.SmUserName));
-        var plain = gateways.Single(g => g.Address == "x4-plain.example").Guid;
-        Assert.True(client.UpdateGateway(user, password, plain, "x4-new.example", false, false, "", "", "").Result);
-        Assert.Equal(("x4-new.example", false), (client.GetGateway(user, password, plain).Gateway.Address, client.GetGateway(user, password, plain).Gateway.Enabled));
+        var sm = gateways.Single(g => g.Address == "gateway-sm.example");
+        Assert.Equal((false, true, "https://gateway-sm.example", "relay"), (sm.Enabled, sm.IsSmarterMailServer, sm.SmUrl, sm.SmUserName));
+        var plain = gateways.Single(g => g.Address == "gateway-plain.example").Guid;
+        Assert.True(client.UpdateGateway(user, password, plain, "gateway-new.example", false, false, "", "", "").Result);
+        Assert.Equal(("gateway-new.example", false), (client.GetGateway(user, password, plain).Gateway.Address, client.GetGateway(user, password, plain).Gateway.Enabled));
         Assert.True(client.RemoveGateway(user, password, plain).Result);
         Assert.False(client.GetGateway(user, password, plain).Result);
     }
@@ -93,89 +93,89 @@ public class ServerAdminTests
     [Fact]
     public void KeepsIncomingGateways()
     {
-        Assert.True(client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "x5-a.example", Enabled = true }).Result);
-        Assert.True(client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "x5-b.example" }).Result);
-        var a = client.ListIncomingGateways(user, password).IncomingGateways.Single(g => g.Attributes.Address == "x5-a.example");
+        Assert.True(client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "incoming-a.example", Enabled = true }).Result);
+        Assert.True(client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "incoming-b.example" }).Result);
+        var a = client.ListIncomingGateways(user, password).IncomingGateways.Single(g => g.Attributes.Address == "incoming-a.example");
         Assert.True(a.Attributes.Enabled);
-        Assert.True(client.UpdateIncomingGateway(user, password, a.Guid, new IncomingGatewayAttributes { Address = "x5-c.example" }).Result);
+        Assert.True(client.UpdateIncomingGateway(user, password, a.Guid, new IncomingGatewayAttributes { Address = "incoming-c.example" }).Result);
         var updated = client.GetIncomingGateway(user, password, a.Guid).IncomingGateway.Attributes;
-        Assert.Equal(("x5-c.example", false), (updated.Address, updated.Enabled));
+        Assert.Equal(("incoming-c.example", false), (updated.Address, updated.Enabled));
         Assert.True(client.RemoveIncomingGateway(user, password, a.Guid).Result);
         Assert.False(client.GetIncomingGateway(user, password, a.Guid).Result);
-        Assert.Contains(client.ListIncomingGateways(user, password).IncomingGateways, g => g.Attributes.Address == "x5-b.example");
+        Assert.Contains(client.ListIncomingGateways(user, password).IncomingGateways, g => g.Attributes.Address == "incoming-b.example");
     }
 
     [Fact]
     public void KeepsSystemAdmins()
     {
-        Assert.True(client.AddSystemAdmin(user, password, "x6-ops", "ops-pw", "Operations").Result);
-        Assert.True(client.AddSystemAdmin(user, password, "x6-audit", "audit-pw", "Audit").Result);
-        Assert.True(client.SetSystemAdminPassword(user, password, "x6-ops", "new-pw").Result);
-        Assert.False(client.ListSystemAdmins("x6-ops", "ops-pw").Result);
-        Assert.True(client.AddIPRestrictionToSystemAdmin("x6-ops", "new-pw", "x6-ops", "127.0.0.0/8", "loopback").Result);
-        Assert.True(client.AddIPRestrictionToSystemAdmin(user, password, "x6-ops", "10.0.0.0/8", "office").Result);
-        Assert.True(client.RemoveIPRestrictionFromSystemAdmin(user, password, "x6-ops", "10.0.0.0/8").Result);
-        var ops = client.ListSystemAdmins(user, password).Admins.Single(a => a.Username == "x6-ops");
+        Assert.True(client.AddSystemAdmin(user, password, "admin-ops", "ops-pw", "Operations").Result);
+        Assert.True(client.AddSystemAdmin(user, password, "admin-audit", "audit-pw", "Audit").Result);
+        Assert.True(client.SetSystemAdminPassword(user, password, "admin-ops", "new-pw").Result);
+        Assert.False(client.ListSystemAdmins("admin-ops", "ops-pw").Result);
+        Assert.True(client.AddIPRestrictionToSystemAdmin("admin-ops", "new-pw", "admin-ops", "127.0.0.0/8", "loopback").Result);
+        Assert.True(client.AddIPRestrictionToSystemAdmin(user, password, "admin-ops", "10.0.0.0/8", "office").Result);
+        Assert.True(client.RemoveIPRestrictionFromSystemAdmin(user, password, "admin-ops", "10.0.0.0/8").Result);
+        var ops = client.ListSystemAdmins(user, password).Admins.Single(a => a.Username == "admin-ops");
         Assert.Equal("Operations", ops.Description);
         Assert.Equal(("127.0.0.0/8", "loopback"), (ops.IPRestrictions.Single().IpAddressOrRange, ops.IPRestrictions.Single().RestrictionDescription));
-        Assert.True(client.AddIPRestrictionToSystemAdmin(user, password, "X6-OPS", "10.0.0.0/8", "office").Result);
-        Assert.Equal(2, client.ListSystemAdmins(user, password).Admins.Single(a => a.Username == "x6-ops").IPRestrictions.Length);
-        Assert.True(client.DeleteSystemAdmin(user, password, "x6-audit").Result);
-        Assert.DoesNotContain(client.ListSystemAdmins(user, password).Admins, a => a.Username == "x6-audit");
-        Assert.False(client.ListSystemAdmins("x6-audit", "audit-pw").Result);
+        Assert.True(client.AddIPRestrictionToSystemAdmin(user, password, "ADMIN-OPS", "10.0.0.0/8", "office").Result);
+        Assert.Equal(2, client.ListSystemAdmins(user, password).Admins.Single(a => a.Username == "admin-ops").IPRestrictions.Length);
+        Assert.True(client.DeleteSystemAdmin(user, password, "admin-audit").Result);
+        Assert.DoesNotContain(client.ListSystemAdmins(user, password).Admins, a => a.Username == "admin-audit");
+        Assert.False(client.ListSystemAdmins("admin-audit", "audit-pw").Result);
     }
 
     [Fact]
     public void KeepsAbuseDetectionRules()
     {
-        Assert.True(client.AddDOSAbuseDetectionRule(user, password, "SMTP", 60, 100, 30, "x7 dos").Result);
-        Assert.True(client.AddHarvestingAbuseDetectionRule(user, password, 60, 5, 30, "x7 harvesting").Result);
-        Assert.True(client.AddInternalSpammerNotificationAbuseDetectionRule(user, password, 60, 500, "abuse@x7.example", "x7 spammer").Result);
-        Assert.True(client.AddAbuseDetectionRule(user, password, "BruteForce", "IMAP", "Block", 10, 3, 60, "", "x7 brute").Result);
-        Assert.True(client.AddAbuseDetectionRule(user, password, "Bounces", "SMTP", "Notify", 10, 50, 0, "bounces@x7.example", "x7 bounces").Result);
+        Assert.True(client.AddDOSAbuseDetectionRule(user, password, "SMTP", 60, 100, 30, "rule dos").Result);
+        Assert.True(client.AddHarvestingAbuseDetectionRule(user, password, 60, 5, 30, "rule harvesting").Result);
+        Assert.True(client.AddInternalSpammerNotificationAbuseDetectionRule(user, password, 60, 500, "abuse@rules.example", "rule spammer").Result);
+        Assert.True(client.AddAbuseDetectionRule(user, password, "BruteForce", "IMAP", "Block", 10, 3, 60, "", "rule brute").Result);
+        Assert.True(client.AddAbuseDetectionRule(user, password, "Bounces", "SMTP", "Notify", 10, 50, 0, "bounces@rules.example", "rule bounces").Result);
 
-        var dos = client.GetDOSAbuseDetectionRules(user, password).Rules.Single(r => r.Description == "x7 dos");
+        var dos = client.GetDOSAbuseDetectionRules(user, password).Rules.Single(r => r.Description == "rule dos");
         Assert.Equal(("DOS", "SMTP", 60, 100, 30), (dos.AbuseDetectionType, dos.Service, dos.TimeFrame, dos.OccurencesBeforeTrigger, dos.TimeToBlock));
-        Assert.Equal(5, client.GetHarvestingAbuseDetectionRules(user, password).Rules.Single(r => r.Description == "x7 harvesting").OccurencesBeforeTrigger);
-        Assert.Equal("abuse@x7.example", client.GetInternalSpammerNotificationAbuseDetectionRules(user, password).Rules.Single(r => r.Description == "x7 spammer").EmailAddressToNotify);
-        Assert.Contains(client.GetBouncesAbuseDetectionRules(user, password).Rules, r => r.Description == "x7 bounces");
-        Assert.DoesNotContain(client.GetBruteForceAbuseDetectionRules(user, password).Rules, r => r.Description == "x7 bounces");
-        Assert.Contains(client.GetAbuseDetectionRules(user, password, "IMAP").Rules, r => r.Description == "x7 brute");
-        Assert.True(client.GetAbuseDetectionRules(user, password, "").Rules.Count(r => r.Description.StartsWith("x7")) >= 5);
+        Assert.Equal(5, client.GetHarvestingAbuseDetectionRules(user, password).Rules.Single(r => r.Description == "rule harvesting").OccurencesBeforeTrigger);
+        Assert.Equal("abuse@rules.example", client.GetInternalSpammerNotificationAbuseDetectionRules(user, password).Rules.Single(r => r.Description == "rule spammer").EmailAddressToNotify);
+        Assert.Contains(client.GetBouncesAbuseDetectionRules(user, password).Rules, r => r.Description == "rule bounces");
+        Assert.DoesNotContain(client.GetBruteForceAbuseDetectionRules(user, password).Rules, r => r.Description == "rule bounces");
+        Assert.Contains(client.GetAbuseDetectionRules(user, password, "IMAP").Rules, r => r.Description == "rule brute");
+        Assert.True(client.GetAbuseDetectionRules(user, password, "").Rules.Count(r => r.Description.StartsWith("rule ")) >= 5);
 
-        Assert.True(client.UpdateAbuseDetectionRule(user, password, dos.Id, "Block", 120, 200, 60, "", "x7 dos changed").Result);
+        Assert.True(client.UpdateAbuseDetectionRule(user, password, dos.Id, "Block", 120, 200, 60, "", "rule dos changed").Result);
         var changed = client.GetDOSAbuseDetectionRules(user, password).Rules.Single(r => r.Id == dos.Id);
-        Assert.Equal(("x7 dos changed", 200, "SMTP"), (changed.Description, changed.OccurencesBeforeTrigger, changed.Service));
+        Assert.Equal(("rule dos changed", 200, "SMTP"), (changed.Description, changed.OccurencesBeforeTrigger, changed.Service));
         Assert.True(client.DeleteAbuseDetectionRule(user, password, dos.Id).Result);
         Assert.DoesNotContain(client.GetAbuseDetectionRules(user, password, "").Rules, r => r.Id == dos.Id);
-        Assert.False(client.AddAbuseDetectionRule(user, password, "NoSuchKind", "SMTP", "Block", 1, 1, 1, "", "x7 unknown").Result);
+        Assert.False(client.AddAbuseDetectionRule(user, password, "NoSuchKind", "SMTP", "Block", 1, 1, 1, "", "rule unknown").Result);
     }
 
     [Fact]
     public void KeepsIpAccessLists()
     {
-        Assert.True(client.AddGreylistingFilter(user, password, "IP", "", "", "127.0.0.31", "x8 one", "").Result);
-        Assert.True(client.AddGreylistingFilter(user, password, "Country", "", "", "", "x8 two", "NO").Result);
+        Assert.True(client.AddGreylistingFilter(user, password, "IP", "", "", "127.0.0.31", "access one", "").Result);
+        Assert.True(client.AddGreylistingFilter(user, password, "Country", "", "", "", "access two", "NO").Result);
         Assert.True(client.DeleteGreylistingFilter(user, password, "IP", "", "", "127.0.0.31", "").Result);
         var filters = client.ListGreylistingFilters(user, password).Filters;
         Assert.Contains(filters, f => f.CountryCode == "NO");
         Assert.DoesNotContain(filters, f => f.IpAddress == "127.0.0.31");
 
-        Assert.True(client.SetWhitelistEntry(user, password, "127.0.0.32", "", "", true, false, true, "x8 white").Result);
-        Assert.True(client.SetWhitelistEntry2(user, password, "", "127.0.1.0", "127.0.1.9", false, true, false, true, true, "x8 white2").Result);
+        Assert.True(client.SetWhitelistEntry(user, password, "127.0.0.32", "", "", true, false, true, "access white").Result);
+        Assert.True(client.SetWhitelistEntry2(user, password, "", "127.0.1.0", "127.0.1.9", false, true, false, true, true, "access white2").Result);
         Assert.Equal((true, false, true), client.GetWhitelistEntries(user, password).Entries.Where(e => e.IpAddress == "127.0.0.32").Select(e => (e.WhitelistSMTP, e.WhitelistPOP, e.WhitelistIMAP)).Single());
         Assert.True(client.GetWhitelistEntries2(user, password).Entries.Single(e => e.IpRangeStart == "127.0.1.0").DisableGreylisting);
         Assert.True(client.SetWhitelistEntry(user, password, "127.0.0.32", "", "", false, false, false, "").Result);
         Assert.DoesNotContain(client.GetWhitelistEntries2(user, password).Entries, e => e.IpAddress == "127.0.0.32");
 
-        Assert.True(client.SetBlacklistEntry(user, password, "127.0.0.33", "", "", true, false, false, true, "x8 black").Result);
-        Assert.Equal("x8 black", client.GetBlacklistEntries(user, password).Entries.Single(e => e.IpAddress == "127.0.0.33").Description);
+        Assert.True(client.SetBlacklistEntry(user, password, "127.0.0.33", "", "", true, false, false, true, "access black").Result);
+        Assert.Equal("access black", client.GetBlacklistEntries(user, password).Entries.Single(e => e.IpAddress == "127.0.0.33").Description);
 
-        Assert.True(client.AddSmtpAuthenticationBypass(user, password, "127.0.0.34", "", "", "x8 bypass").Result);
-        Assert.True(client.AddSmtpAuthenticationBypass(user, password, "", "127.0.2.0", "127.0.2.9", "x8 range").Result);
+        Assert.True(client.AddSmtpAuthenticationBypass(user, password, "127.0.0.34", "", "", "access bypass").Result);
+        Assert.True(client.AddSmtpAuthenticationBypass(user, password, "", "127.0.2.0", "127.0.2.9", "access range").Result);
         Assert.True(client.DeleteSmtpAuthenticationBypass(user, password, "127.0.0.34", "", "").Result);
         var bypasses = client.GetSmtpAuthenticationBypasses(user, password).Bypasses;
-        Assert.Contains(bypasses, b => b.Description == "x8 range");
+        Assert.Contains(bypasses, b => b.Description == "access range");
         Assert.DoesNotContain(bypasses, b => b.IpAddress == "127.0.0.34");
         Assert.False(client.SetBlacklistEntry(user, password, "", "", "", true, true, true, true, "no address").Result);
     }
@@ -183,21 +183,21 @@ public class ServerAdminTests
     [Fact]
     public void KeepsSenderRules()
     {
-        Assert.True(client.AddSMTPBlockedSender(user, password, "x9-spam@bad.example", "spammer").Result);
-        Assert.True(client.AddSMTPBlockedSender(user, password, "x9-junk@bad.example", "junk").Result);
-        Assert.Equal("junk", client.GetSMTPBlockedSenders(user, password).BlockedSenders.Single(s => s.BlockedSender == "x9-junk@bad.example").Description);
+        Assert.True(client.AddSMTPBlockedSender(user, password, "sender-spam@bad.example", "spammer").Result);
+        Assert.True(client.AddSMTPBlockedSender(user, password, "sender-junk@bad.example", "junk").Result);
+        Assert.Equal("junk", client.GetSMTPBlockedSenders(user, password).BlockedSenders.Single(s => s.BlockedSender == "sender-junk@bad.example").Description);
 
-        Assert.True(client.AddGlobalTrustedSender(user, password, "x9-good.example").Result);
-        Assert.True(client.AddGlobalTrustedSender(user, password, "x9-friend@ok.example").Result);
-        Assert.True(client.DeleteGlobalTrustedSender(user, password, "x9-good.example").Result);
+        Assert.True(client.AddGlobalTrustedSender(user, password, "sender-good.example").Result);
+        Assert.True(client.AddGlobalTrustedSender(user, password, "sender-friend@ok.example").Result);
+        Assert.True(client.DeleteGlobalTrustedSender(user, password, "sender-good.example").Result);
         var trusted = client.GetGlobalTrustedSenders(user, password).TrustedSenders;
-        Assert.Contains("x9-friend@ok.example", trusted);
-        Assert.DoesNotContain("x9-good.example", trusted);
+        Assert.Contains("sender-friend@ok.example", trusted);
+        Assert.DoesNotContain("sender-good.example", trusted);
 
-        Assert.True(client.AddForwardingBlacklistEntry(user, password, "x9-one.example").Result);
-        Assert.True(client.AddForwardingBlacklistEntry(user, password, "x9-two.example").Result);
-        Assert.True(client.DeleteForwardingBlacklistEntry(user, password, "x9-one.example").Result);
-        Assert.Equal(["x9-two.example"], client.ListForwardingBlacklistEntries(user, password).DomainNames.Where(d => d.StartsWith("x9")));
+        Assert.True(client.AddForwardingBlacklistEntry(user, password, "sender-one.example").Result);
+        Assert.True(client.AddForwardingBlacklistEntry(user, password, "sender-two.example").Result);
+        Assert.True(client.DeleteForwardingBlacklistEntry(user, password, "sender-one.example").Result);
+        Assert.Equal(["sender-two.example"], client.ListForwardingBlacklistEntries(user, password).DomainNames.Where(d => d.StartsWith("sender-")));
     }
 
     [Fact]
@@ -215,13 +215,13 @@ public class ServerAdminTests
     [Fact]
     public void KeepsSpamFilterServers()
     {
-        Assert.True(client.AddSpamAssassinServer(user, password, "x11-sa", "127.0.0.41", 783).Result);
-        Assert.True(client.AddSpamAssassinServer(user, password, "x11-rspamd", "127.0.0.42", 11333).Result);
-        Assert.Equal(783, client.ListSpamAssassinServers(user, password).Servers.Single(s => s.ServerName == "x11-sa").ServerPort);
-        Assert.True(client.DeleteRspamdServer(user, password, "x11-rspamd").Result);
-        Assert.True(client.DeleteSpamAssassinServer(user, password, "x11-sa").Result);
-        Assert.DoesNotContain(client.ListSpamAssassinServers(user, password).Servers, s => s.ServerName.StartsWith("x11"));
-        Assert.False(client.DeleteSpamAssassinServer(user, password, "x11-sa").Result);
+        Assert.True(client.AddSpamAssassinServer(user, password, "filter-sa", "127.0.0.41", 783).Result);
+        Assert.True(client.AddSpamAssassinServer(user, password, "filter-rspamd", "127.0.0.42", 11333).Result);
+        Assert.Equal(783, client.ListSpamAssassinServers(user, password).Servers.Single(s => s.ServerName == "filter-sa").ServerPort);
+        Assert.True(client.DeleteRspamdServer(user, password, "filter-rspamd").Result);
+        Assert.True(client.DeleteSpamAssassinServer(user, password, "filter-sa").Result);
+        Assert.DoesNotContain(client.ListSpamAssassinServers(user, password).Servers, s => s.ServerName.StartsWith("filter-"));
+        Assert.False(client.DeleteSpamAssassinServer(user, password, "filter-sa").Result);
     }
 
     [Fact]
@@ -242,8 +242,8 @@ public class ServerAdminTests
     [Fact]
     public void KeepsRequestedSystemSettings()
     {
-        Assert.True(client.SetRequestedSystemSettings(user, password, new ArrayOfString { "x13-hostname=mail.example", "x13-maxsize=10" }).Result);
-        Assert.Equal(["x13-maxsize=10", "x13-hostname=mail.example"], client.GetRequestedSystemSettings(user, password, new ArrayOfString { "x13-maxsize", "x13-hostname" }).settingValues);
+        Assert.True(client.SetRequestedSystemSettings(user, password, new ArrayOfString { "system-hostname=mail.example", "system-maxsize=10" }).Result);
+        Assert.Equal(["system-maxsize=10", "system-hostname=mail.example"], client.GetRequestedSystemSettings(user, password, new ArrayOfString { "system-maxsize", "system-hostname" }).settingValues);
         Assert.False(client.SetRequestedSystemSettings(user, password, new ArrayOfString { "no pair" }).Result);
     }
 
@@ -265,16 +265,16 @@ public class ServerAdminTests
         foreach (var gateway in client.ListIncomingGateways(user, password).IncomingGateways)
             client.RemoveIncomingGateway(user, password, gateway.Guid);
         Assert.False(client.AddIncomingGateway(user, password, null).Result);
-        client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "xx-in-a.example" });
-        client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "xx-in-b.example" });
-        var incoming = client.ListIncomingGateways(user, password).IncomingGateways.Single(g => g.Attributes.Address == "xx-in-a.example").Guid;
-        Assert.False(client.UpdateIncomingGateway(user, password, incoming, new IncomingGatewayAttributes { Address = "xx-in-b.example" }).Result);
-        client.AddGateway(user, password, "xx-out-a.example", true);
-        client.AddGateway(user, password, "xx-out-b.example", true);
-        var outgoing = client.ListGateways(user, password).Gateways.Single(g => g.Address == "xx-out-a.example").Guid;
-        Assert.False(client.UpdateGateway(user, password, outgoing, "xx-out-b.example", true, false, "", "", "").Result);
-        client.AddGlobalTrustedSender(user, password, "xx-twice.example");
-        Assert.False(client.AddGlobalTrustedSender(user, password, "xx-twice.example").Result);
+        client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "refused-in-a.example" });
+        client.AddIncomingGateway(user, password, new IncomingGatewayAttributes { Address = "refused-in-b.example" });
+        var incoming = client.ListIncomingGateways(user, password).IncomingGateways.Single(g => g.Attributes.Address == "refused-in-a.example").Guid;
+        Assert.False(client.UpdateIncomingGateway(user, password, incoming, new IncomingGatewayAttributes { Address = "refused-in-b.example" }).Result);
+        client.AddGateway(user, password, "refused-out-a.example", true);
+        client.AddGateway(user, password, "refused-out-b.example", true);
+        var outgoing = client.ListGateways(user, password).Gateways.Single(g => g.Address == "refused-out-a.example").Guid;
+        Assert.False(client.UpdateGateway(user, password, outgoing, "refused-out-b.example", true, false, "", "", "").Result);
+        client.AddGlobalTrustedSender(user, password, "refused-twice.example");
+        Assert.False(client.AddGlobalTrustedSender(user, password, "refused-twice.example").Result);
         Assert.False(client.AddSystemAdmin(user, password, user, "pw", "").Result);
         Assert.False(client.DeleteSystemAdmin(user, password, "nobody").Result);
         Assert.False(client.DeleteAbuseDetectionRule(user, password, "no-such-rule").Result);

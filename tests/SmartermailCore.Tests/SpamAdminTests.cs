@@ -39,17 +39,17 @@ public class SpamAdminTests
     [Fact]
     public void AddsListsGetsEditsAndRemovesRbls()
     {
-        Assert.True(client.AddRBL(user, password, new RBLSetting { Name = "s1-one", Hostname = "one.rbl.example", Weight = 5, EnabledFiltering = true }).Result);
-        Assert.True(client.AddRBL(user, password, new RBLSetting { Name = "s1-two", Hostname = "two.rbl.example", Weight = 7, IsURIBL = true }).Result);
-        Assert.Equal(["s1-one", "s1-two"], client.ListRBLs(user, password).RBLs.Select(r => r.Name).Where(n => n.StartsWith("s1-")));
-        var two = client.GetRBL(user, password, "s1-two").RBL;
+        Assert.True(client.AddRBL(user, password, new RBLSetting { Name = "rbl-one", Hostname = "one.rbl.example", Weight = 5, EnabledFiltering = true }).Result);
+        Assert.True(client.AddRBL(user, password, new RBLSetting { Name = "rbl-two", Hostname = "two.rbl.example", Weight = 7, IsURIBL = true }).Result);
+        Assert.Equal(["rbl-one", "rbl-two"], client.ListRBLs(user, password).RBLs.Select(r => r.Name).Where(n => n.StartsWith("rbl-")));
+        var two = client.GetRBL(user, password, "rbl-two").RBL;
         Assert.Equal(("two.rbl.example", 7, true), (two.Hostname, two.Weight, two.IsURIBL));
 
-        Assert.True(client.EditRBL(user, password, "s1-one", new RBLSetting { Name = "s1-first", Hostname = "first.rbl.example", Weight = 9 }).Result);
-        Assert.Equal(9, client.GetRBL(user, password, "s1-first").RBL.Weight);
-        Assert.False(client.GetRBL(user, password, "s1-one").Result);
-        Assert.True(client.RemoveRBL(user, password, "s1-two").Result);
-        Assert.DoesNotContain(client.ListRBLs(user, password).RBLs, r => r.Name == "s1-two");
+        Assert.True(client.EditRBL(user, password, "rbl-one", new RBLSetting { Name = "rbl-first", Hostname = "first.rbl.example", Weight = 9 }).Result);
+        Assert.Equal(9, client.GetRBL(user, password, "rbl-first").RBL.Weight);
+        Assert.False(client.GetRBL(user, password, "rbl-one").Result);
+        Assert.True(client.RemoveRBL(user, password, "rbl-two").Result);
+        Assert.DoesNotContain(client.ListRBLs(user, password).RBLs, r => r.Name == "rbl-two");
     }
 
     [Fact]
@@ -64,11 +64,11 @@ public class SpamAdminTests
             Assert.Equal((threshold, SpamAction.PrefixSubject, "[SPAM]"), (settings.LowWeightThreshold, settings.LowSpamAction, settings.LowSpamPrefix));
         }
         Assert.True(client.SetSPFSettings(user, password, new SPFSettings { FailWeight = 30, PassWeight = 2, SoftFailWeight = 3, NeutralWeight = 4, PermErrorWeight = 5, NoneWeight = 6, EnabledFiltering = true }).Result);
-        Assert.True(client.AddRBL(user, password, new RBLSetting { Name = "s2-rbl", Weight = 4 }).Result);
+        Assert.True(client.AddRBL(user, password, new RBLSetting { Name = "filtering-rbl", Weight = 4 }).Result);
         var checks = client.ListSpamChecks(user, password).SpamChecks;
         var spf = checks.Single(c => c.Name == "SPF");
         Assert.Equal((true, 2, 30), (spf.EnabledFiltering, spf.MinWeight, spf.MaxWeight));
-        Assert.Equal(4, checks.Single(c => c.Name == "s2-rbl").MaxWeight);
+        Assert.Equal(4, checks.Single(c => c.Name == "filtering-rbl").MaxWeight);
     }
 
     [Fact]
@@ -109,10 +109,10 @@ public class SpamAdminTests
         Assert.False(client.RemoveRBL(user, password, "no-such-rbl").Result);
         Assert.False(client.AddRBL(user, password, new RBLSetting { Name = "" }).Result);
         Assert.False(client.AddRBL(user, password, new RBLSetting()).Result);
-        client.AddRBL(user, password, new RBLSetting { Name = "sx-rbl" });
-        Assert.False(client.EditRBL(user, password, "sx-rbl", new RBLSetting()).Result);
-        Assert.Equal(["sx-rbl"], client.ListRBLs(user, password).RBLs.Select(r => r.Name));
-        Assert.False(client.AddRBL(user, password, new RBLSetting { Name = "sx-rbl" }).Result);
+        client.AddRBL(user, password, new RBLSetting { Name = "refused-rbl" });
+        Assert.False(client.EditRBL(user, password, "refused-rbl", new RBLSetting()).Result);
+        Assert.Equal(["refused-rbl"], client.ListRBLs(user, password).RBLs.Select(r => r.Name));
+        Assert.False(client.AddRBL(user, password, new RBLSetting { Name = "refused-rbl" }).Result);
         Assert.False(client.SetBayesianSettings(user, password, "not settings").Result);
         Assert.False(client.SetDecludeSettings(user, "wrong", new DecludeSettings()).Result);
         Assert.False(client.GetDecludeSettings(user, "wrong").Result);

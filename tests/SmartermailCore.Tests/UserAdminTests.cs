@@ -47,7 +47,7 @@ public class UserAdminTests
     [Fact]
     public void AddsGetsUpdatesAndDeletesUsers()
     {
-        var domain = Domain("u1.example");
+        var domain = Domain("users.example");
         var max = client.GetUser(user, password, "max@" + domain).UserInfo;
         Assert.Equal(("max", "Max", "Roe", true, 250), (max.UserName, max.FirstName, max.LastName, max.IsDomainAdmin, max.MaxMailboxSize));
         Assert.Equal(["admin", "jo", "max"], client.GetUsers(user, password, domain).Users.Select(u => u.UserName).Order());
@@ -68,7 +68,7 @@ public class UserAdminTests
     [Fact]
     public void SignsIn()
     {
-        var domain = Domain("u2.example");
+        var domain = Domain("sign-in.example");
         Assert.True(client.AuthenticateUser("jo", domain, "pw-jo").Result);
         Assert.False(client.AuthenticateUser("jo", domain, "pw-max").Result);
         var login = client.LoginValidated("max@" + domain, "pw-max");
@@ -80,7 +80,7 @@ public class UserAdminTests
     [Fact]
     public void KeepsForwarding()
     {
-        var domain = Domain("u3.example");
+        var domain = Domain("forwarding.example");
         Assert.True(client.UpdateUserForwardingInfo(user, password, "jo@" + domain, true, "jo@elsewhere.example").Result);
         var one = client.GetUserForwardingInfo(user, password, "jo@" + domain);
         Assert.Equal((true, "jo@elsewhere.example"), (one.DeleteOnForward, one.ForwardingAddress));
@@ -93,7 +93,7 @@ public class UserAdminTests
     [Fact]
     public void KeepsAutoResponses()
     {
-        var domain = Domain("u4.example");
+        var domain = Domain("auto-response.example");
         Assert.True(client.UpdateUserAutoResponseInfo(user, password, "jo@" + domain, true, "Away", "Back soon").Result);
         var one = client.GetUserAutoResponseInfo(user, password, "jo@" + domain);
         Assert.Equal((true, "Away", "Back soon"), (one.Enabled, one.Subject, one.Body));
@@ -106,7 +106,7 @@ public class UserAdminTests
     [Fact]
     public void KeepsRequestedUserSettings()
     {
-        var domain = Domain("u5.example");
+        var domain = Domain("user-settings.example");
         Assert.True(client.SetRequestedUserSettings(user, password, "jo@" + domain, new ArrayOfString { "timezone=UTC", "FirstName=Josephine" }).Result);
         Assert.Equal(["timezone=UTC", "FirstName=Josephine"], client.GetRequestedUserSettings(user, password, "jo@" + domain, new ArrayOfString { "timezone", "FirstName" }).settingValues);
         Assert.Equal("Josephine", client.GetUser(user, password, "jo@" + domain).UserInfo.FirstName);
@@ -115,7 +115,7 @@ public class UserAdminTests
     [Fact]
     public void ReportsUsageAndActivity()
     {
-        var domain = Domain("u6.example");
+        var domain = Domain("activity.example");
         var before = DateTime.UtcNow.AddMinutes(-1);
         client.AuthenticateUser("jo", domain, "pw-jo");
         client.AuthenticateUser("jo", domain, "pw-jo");
@@ -134,7 +134,7 @@ public class UserAdminTests
     [Fact]
     public void KeepsUserGroups()
     {
-        var domain = Domain("u7.example");
+        var domain = Domain("groups.example");
         Assert.True(client.AddUserGroup(user, password, domain, "staff", new ArrayOfString { "jo", "max" }).Result);
         Assert.True(client.AddUserGroup(user, password, domain, "bosses", new ArrayOfString { "max" }).Result);
         var groups = client.GetUserGroupsByDomain(user, password, domain).UserGroups;
@@ -155,7 +155,7 @@ public class UserAdminTests
     [Fact]
     public void TogglesActiveSync()
     {
-        var domain = Domain("u8.example");
+        var domain = Domain("active-sync.example");
         Assert.True(client.ToggleActiveSync(user, password, "jo@" + domain, true).Result);
         Assert.True(client.IsUserEnabledForActiveSync(user, password, "jo@" + domain, true).Enabled);
         Assert.False(client.IsUserEnabledForActiveSync(user, password, "max@" + domain, true).Enabled);
@@ -169,7 +169,7 @@ public class UserAdminTests
     [Fact]
     public void KeepsRssFeeds()
     {
-        var domain = Domain("u9.example");
+        var domain = Domain("feeds.example");
         Assert.True(client.AddRSSFeed(user, password, "jo@" + domain, "https://news.example/a.xml", "A", "News").Result);
         Assert.True(client.AddRSSFeed(user, password, "jo@" + domain, "https://news.example/b.xml", "B", "News").Result);
         var feeds = client.ListRSSFeeds(user, password, "jo@" + domain).Feeds;
@@ -182,7 +182,7 @@ public class UserAdminTests
     [Fact]
     public void QueuesMailboxMigrations()
     {
-        var domain = Domain("u10.example");
+        var domain = Domain("migration.example");
         Assert.True(client.QueueMailBoxMigration(user, password, new ArrayOfString { "EmailAddress=jo@" + domain, "Server=imap.old.example" }).Result);
         Assert.True(client.QueueMailBoxMigration(user, password, new ArrayOfString { "EmailAddress=max@" + domain }).Result);
         var queued = client.GetMigrationStatus(user, password).Where(s => s.emailAddress.EndsWith(domain)).ToList();
@@ -195,7 +195,7 @@ public class UserAdminTests
     [Fact]
     public void RefusesUnknownDuplicateAndEmptyUsers()
     {
-        var domain = Domain("ux.example");
+        var domain = Domain("refused-users.example");
         Assert.False(client.AddUser(user, password, "jo", "pw", domain, "", "", false).Result);
         Assert.False(client.AddUser(user, password, "", "pw", domain, "", "", false).Result);
         Assert.False(client.AddUser(user, password, "new", "pw", "unknown.example", "", "", false).Result);
