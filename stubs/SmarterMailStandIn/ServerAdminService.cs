@@ -25,7 +25,7 @@ public class ServerAdminService : svcServerAdminSoap
 
     static T Find<T>(List<T> items, Func<T, bool> match, string what) => items.FirstOrDefault(match) ?? throw new Refused($"Unknown {what}");
 
-    // The item counts itself, so that the checks in same run on an empty list too.
+    // The new item is counted too, so that the checks inside same (a required name) run on an empty list as well.
     static void AddNew<T>(List<T> items, T item, Func<T, bool> same, string what)
     {
         if (items.Append(item).Count(same) > 1)
